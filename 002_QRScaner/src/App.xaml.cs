@@ -1,0 +1,58 @@
+/*
+ * Starts the application by loading the XAML resources, activating the Adapty SDK with the key
+ * from Consts, showing the tabbed home page and subscribing to system theme changes. The theme
+ * handlers and the start, sleep and resume overrides have empty bodies, so none of those events
+ * changes anything.
+ */
+using Adapty;
+using Adapty.Api;
+using Adapty.Api.Models;
+using QRScaner.Services;
+using QRScaner.Views.ExtPages;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Adapty.Api.Enums;
+
+namespace QRScaner
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class App : Application
+    {
+        public App()
+        {
+            InitializeComponent();
+
+            // Activation runs before the home page is built, so the SDK is already active when the
+            // tab pages are constructed.
+            AdaptySDK.Activate(Consts.AdaptyId, true);
+            MainPage = new HomeTabs();
+            Application.Current.RequestedThemeChanged += OnThemeChanged;
+            SetTheme(Application.Current.RequestedTheme);
+        }
+
+        private void OnThemeChanged(object sender, AppThemeChangedEventArgs e)
+        {
+
+        }
+
+        private void SetTheme(OSAppTheme theme)
+        {
+
+        }
+
+        protected override void OnStart()
+        {
+
+        }
+
+        protected override void OnSleep()
+        {
+            
+        }
+
+        protected override void OnResume()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,24 @@
+/*
+ * Plays the audio stream from App.Current.dasda at full volume whenever PlaySound is called.
+ */
+using System.IO;
+using Plugin.SimpleAudioPlayer;
+using Xamarin.Forms;
+
+namespace QRScaner.Helpers
+{
+    public static class SoundHelper
+    {
+        private static ISimpleAudioPlayer player; 
+
+        public static void PlaySound()
+        {
+            // Each call creates a new player and replaces the one stored in the field.
+            player = CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
+            Stream streamAudio = App.Current.dasda;
+            player.Load(streamAudio);
+            player.Play();
+            player.Volume = 1.0;
+        }
+    }
+}

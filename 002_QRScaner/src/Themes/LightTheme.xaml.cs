@@ -1,0 +1,14 @@
+using Xamarin.Forms; 
+using Xamarin.Forms.Xaml;
+
+namespace QRScaner.Themes	
+{		
+	[XamlFilePath("Themes/LightTheme.xaml")]	
+	public partial class LightTheme : ResourceDictionary	
+	{	
+		public LightTheme ()	
+		{
+			InitializeComponent();
+		}	
+	}	
+}

@@ -1,0 +1,51 @@
+/*
+ * Filters a list of country codes by search text. The filter command rebuilds Data from _original,
+ * keeping each entry whose capital or name contains the text, ignoring case.
+ */
+using QRScaner.Model;
+using QRScaner.Services;
+using QRScaner.Services.DataBase;
+using QRScaner.Views;
+using QRScaner.Views.ExtPages;
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Xamarin.Forms;
+
+namespace QRScaner.ViewModels
+{
+    public class CodyByCountryViewModel : BaseViewModel
+    {
+        /// <summary>
+        /// The unfiltered source list, which filtering never modifies. Because every string
+        /// contains "", an empty search brings back all entries.
+        /// </summary>
+        List<CountryCodeModel> _original;
+        ObservableCollection<CountryCodeModel> _data;
+        public ObservableCollection<CountryCodeModel> Data
+        {
+            set => _data = value;
+        }
+
+        readonly Command _onFilterComand;
+        public Command OnFilterComand
+        {
+            get => _onFilterComand;
+        }
+
+        public CodyByCountryViewModel()
+        {
+            _onFilterComand = new Command<string>(OnFilter);
+        }
+
+        void OnFilter(string value)
+        {
+
+            // ToLower uses the current culture. Example: "mos" matches an entry whose capital is
+            // "Moscow".
+            _data = new ObservableCollection<CountryCodeModel>(_original.Where(x=> x.Capital.ToLower().Contains(value.ToLower()) || x.Name.ToLower().Contains(value.ToLower())));
+
+        }
+    }
+}
