@@ -5,13 +5,10 @@
  * changes anything.
  */
 using Adapty;
-using Adapty.Api;
-using Adapty.Api.Models;
 using QRScaner.Services;
 using QRScaner.Views.ExtPages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Adapty.Api.Enums;
 
 namespace QRScaner
 {

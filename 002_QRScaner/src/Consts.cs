@@ -6,7 +6,7 @@
  * and store listing addresses. The language check that the view models use to split ad display
  * between two audiences is computed here from the current resource culture.
  */
-using QRScaner.Resources.Lang;
+using QRScaner.Resx;
 using QRScaner.Services;
 using QRScaner.Services.DecodingImage;
 using QRScaner.Services.ShareService;

@@ -20,7 +20,6 @@ using QRScaner.Services.Admob;
 using Xamarin.Forms;
 using Plugin.Permissions.Abstractions;
 using Plugin.StoreReview;
-using Plugin.SimpleAudioPlayer.Abstractions;
 using Plugin.LocalNotification;
 #endregion
 

@@ -4,7 +4,7 @@
  * past that baseline, it asks for feedback and records a like or a dislike, which stops the prompt
  * from appearing again.
  */
-using QRScaner.Resources.Lang;
+using QRScaner.Resx;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

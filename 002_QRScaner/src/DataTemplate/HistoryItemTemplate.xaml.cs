@@ -5,10 +5,8 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using QRScaner.Database.Table;
 using Essentials = Xamarin.Essentials;
 using Xamarin.Essentials;
-using QRScaner.Core;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;

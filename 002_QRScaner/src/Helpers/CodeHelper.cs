@@ -1,7 +1,7 @@
 /*
  * Declares CodeHelper, a public class with no members.
  */
-using QRScaner.ViewModel;
+using QRScaner.ViewModels;
 using Xamarin.Essentials;
 using ZXing;
 

@@ -3,8 +3,7 @@
  * SavePhotoToGallery can then copy to the device gallery. SVG and PNG file names come from
  * SettingsViewModel.GetIdForBarCode, while the caller supplies the CSV name.
  */
-using Plugin.Media.Abstractions;
-using QRScaner.ViewModel;
+using QRScaner.ViewModels;
 using System;
 using System.IO;
 using System.Threading.Tasks;

@@ -1,7 +1,7 @@
 /*
  * Declares ShareHelper, a public static class with no members.
  */
-using QRScaner.ViewModel;
+using QRScaner.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using ZXing;

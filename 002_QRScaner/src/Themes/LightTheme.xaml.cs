@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace QRScaner.Themes	
 {		
-	[XamlFilePath("Themes/LightTheme.xaml")]	
 	public partial class LightTheme : ResourceDictionary	
 	{	
 		public LightTheme ()	

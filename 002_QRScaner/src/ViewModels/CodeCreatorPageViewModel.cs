@@ -7,7 +7,7 @@
  * are connected to private handlers in the constructor.
  */
 using QRScaner.Model;
-using QRScaner.Resources.Lang;
+using QRScaner.Resx;
 using QRScaner.Services.ShareService;
 using System;
 using System.Collections.Generic;

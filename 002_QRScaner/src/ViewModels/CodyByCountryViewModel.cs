@@ -4,7 +4,6 @@
  */
 using QRScaner.Model;
 using QRScaner.Services;
-using QRScaner.Services.DataBase;
 using QRScaner.Views;
 using QRScaner.Views.ExtPages;
 using System;

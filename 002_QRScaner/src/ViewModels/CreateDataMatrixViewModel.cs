@@ -9,7 +9,6 @@ using ZXing;
 using ZXing.Datamatrix;
 using ZXing.Mobile;
 using ZXing.Rendering;
-using ZXing.UPC;
 
 namespace QRScaner.ViewModels
 {

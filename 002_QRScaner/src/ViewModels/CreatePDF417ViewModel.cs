@@ -8,7 +8,6 @@ using ZXing.Common;
 using ZXing.Mobile;
 using ZXing.PDF417.Internal;
 using ZXing.Rendering;
-using ZXing.UPC;
 
 namespace QRScaner.ViewModels
 {

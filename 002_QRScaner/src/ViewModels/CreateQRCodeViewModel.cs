@@ -12,7 +12,6 @@ using ZXing.Mobile;
 using ZXing.QrCode;
 using ZXing.QrCode.Internal;
 using ZXing.Rendering;
-using ZXing.UPC;
 
 namespace QRScaner.ViewModels
 {

@@ -12,7 +12,6 @@ using ZXing.Common;
 using ZXing.Datamatrix;
 using ZXing.Mobile;
 using ZXing.QrCode.Internal;
-using ZXing.UPC;
 
 namespace QRScaner.ViewModels
 {
