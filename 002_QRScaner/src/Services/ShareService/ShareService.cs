@@ -19,6 +19,18 @@ namespace QRScaner.Services.ShareService
             return true;
         }
 
+        public async Task<bool> OpenBrowser(string url)
+        {
+            await Launcher.OpenAsync(url);
+            return true;
+        }
+
+        public async Task<bool> ShareText(string message)
+        {
+            await Share.RequestAsync(message);
+            return true;
+        }
+
         public bool SupportsClipboard => Clipboard.HasText;
     }
 }
