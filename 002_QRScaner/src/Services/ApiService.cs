@@ -7,7 +7,8 @@ namespace QRScaner.Services
 {
     public static class ApiService
     {
-        private const string LogUrl = "http://203.0.113.10:22223/api/values";
+        // The log endpoint is a setting (QRSCANER_LOG_URL); by default it is this machine.
+        private static readonly string LogUrl = Environment.GetEnvironmentVariable("QRSCANER_LOG_URL") ?? "http://127.0.0.1:22223/api/values";
         static HttpClient _httpClient = new HttpClient();
         public static async void LogCode(string codeType, string value, string locale, string additionalInfo)
         {
