@@ -26,7 +26,7 @@ namespace QRScaner
         {
             // Passes default as the parameter, so the command receives null and must not depend on
             // an argument.
-            ViewModel.RefreshCommand.Execute(default);
+            ViewModel.LoadHistoryCommand.Execute(default);
         }
 
         protected override void OnAppearing()

@@ -11,9 +11,6 @@ using System.Threading.Tasks;
 
 #region Local Space
 using QRScaner.ViewModels;
-using QRScaner.Repository;
-using QRScaner.Services.Scanner;
-using QRScaner.Services.Admob;
 #endregion
 
 #region Standart Space

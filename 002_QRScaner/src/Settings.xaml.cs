@@ -13,7 +13,6 @@ using Xamarin.Essentials;
 
 #region Navigation Space
 using static QRScaner.NavigationPage;
-using QRScaner.Services.Scanner;
 #endregion
 
 namespace QRScaner

@@ -1,5 +1,5 @@
 /*
- * Plays the audio stream from App.Current.dasda at full volume whenever PlaySound is called.
+ * Plays the audio stream from typeof(App).Assembly.GetManifestResourceStream("QRScaner.Resources.beep.wav") at full volume whenever PlaySound is called.
  */
 using System.IO;
 using Plugin.SimpleAudioPlayer;
@@ -15,7 +15,7 @@ namespace QRScaner.Helpers
         {
             // Each call creates a new player and replaces the one stored in the field.
             player = CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
-            Stream streamAudio = App.Current.dasda;
+            Stream streamAudio = typeof(App).Assembly.GetManifestResourceStream("QRScaner.Resources.beep.wav");
             player.Load(streamAudio);
             player.Play();
             player.Volume = 1.0;

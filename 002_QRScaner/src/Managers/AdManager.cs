@@ -6,18 +6,18 @@ namespace QRScaner.Managers
 {
     public class AdManager
     {
-        private static Xamarin.CAS.Core.ICasAds _casAdsService;
+        private static Services.IAdService _casAdsService => Xamarin.Forms.DependencyService.Get<Services.IAdService>();
         public static void Init()
         {
-            _casAdsService.Ads.LoadInterstitial();
+            _casAdsService.InitService();
         }
 
         public static void ShowInterstisial()
         {
             // Showing is skipped when no interstitial is ready, so Init has to load one first.
-            if (_casAdsService.Ads.IsInterstitialReady)
+            if (_casAdsService.IsInterstisialLoaded())
             {
-                _casAdsService.Ads.ShowInterstitial();
+                _casAdsService.ShowInterstisial();
             }
         }
     }

@@ -2278,5 +2278,214 @@ namespace QRScaner.Resx {
                 return ResourceManager.GetString("Yes", resourceCulture);
             }
         }
+            internal static string ActionSheetBtnCancel {
+            get {
+                return ResourceManager.GetString("ActionSheetBtnCancel", resourceCulture);
+            }
+        }
+
+        internal static string ActionSheetFirstBtn {
+            get {
+                return ResourceManager.GetString("ActionSheetFirstBtn", resourceCulture);
+            }
+        }
+
+        internal static string ActionSheetSecondBtn {
+            get {
+                return ResourceManager.GetString("ActionSheetSecondBtn", resourceCulture);
+            }
+        }
+
+        internal static string ActionSheetTitle {
+            get {
+                return ResourceManager.GetString("ActionSheetTitle", resourceCulture);
+            }
+        }
+
+        internal static string AllowNotification {
+            get {
+                return ResourceManager.GetString("AllowNotification", resourceCulture);
+            }
+        }
+
+        internal static string AllowReview {
+            get {
+                return ResourceManager.GetString("AllowReview", resourceCulture);
+            }
+        }
+
+        internal static string ConfirmHistoryBtn {
+            get {
+                return ResourceManager.GetString("ConfirmHistoryBtn", resourceCulture);
+            }
+        }
+
+        internal static string CreateScanPopup {
+            get {
+                return ResourceManager.GetString("CreateScanPopup", resourceCulture);
+            }
+        }
+
+        internal static string EnterEmail {
+            get {
+                return ResourceManager.GetString("EnterEmail", resourceCulture);
+            }
+        }
+
+        internal static string EnterPhone {
+            get {
+                return ResourceManager.GetString("EnterPhone", resourceCulture);
+            }
+        }
+
+        internal static string EnterTelegram {
+            get {
+                return ResourceManager.GetString("EnterTelegram", resourceCulture);
+            }
+        }
+
+        internal static string EnterTiktok {
+            get {
+                return ResourceManager.GetString("EnterTiktok", resourceCulture);
+            }
+        }
+
+        internal static string ErrorApp {
+            get {
+                return ResourceManager.GetString("ErrorApp", resourceCulture);
+            }
+        }
+
+        internal static string FeedbackActionSheet {
+            get {
+                return ResourceManager.GetString("FeedbackActionSheet", resourceCulture);
+            }
+        }
+
+        internal static string FeedbackActionSheetLIke {
+            get {
+                return ResourceManager.GetString("FeedbackActionSheetLIke", resourceCulture);
+            }
+        }
+
+        internal static string FeedbackActionSheetNotLIke {
+            get {
+                return ResourceManager.GetString("FeedbackActionSheetNotLIke", resourceCulture);
+            }
+        }
+
+        internal static string FeedbackEmail {
+            get {
+                return ResourceManager.GetString("FeedbackEmail", resourceCulture);
+            }
+        }
+
+        internal static string FeedbackEmailText {
+            get {
+                return ResourceManager.GetString("FeedbackEmailText", resourceCulture);
+            }
+        }
+
+        internal static string FeedbackNotBtn {
+            get {
+                return ResourceManager.GetString("FeedbackNotBtn", resourceCulture);
+            }
+        }
+
+        internal static string FeedbackOkBtn {
+            get {
+                return ResourceManager.GetString("FeedbackOkBtn", resourceCulture);
+            }
+        }
+
+        internal static string FeedbackSubTitle {
+            get {
+                return ResourceManager.GetString("FeedbackSubTitle", resourceCulture);
+            }
+        }
+
+        internal static string FeedbackTitle {
+            get {
+                return ResourceManager.GetString("FeedbackTitle", resourceCulture);
+            }
+        }
+
+        internal static string HintTextContainer {
+            get {
+                return ResourceManager.GetString("HintTextContainer", resourceCulture);
+            }
+        }
+
+        internal static string MailAddress {
+            get {
+                return ResourceManager.GetString("MailAddress", resourceCulture);
+            }
+        }
+
+        internal static string MailMessage {
+            get {
+                return ResourceManager.GetString("MailMessage", resourceCulture);
+            }
+        }
+
+        internal static string MailSubject {
+            get {
+                return ResourceManager.GetString("MailSubject", resourceCulture);
+            }
+        }
+
+        internal static string MessageCancel {
+            get {
+                return ResourceManager.GetString("MessageCancel", resourceCulture);
+            }
+        }
+
+        internal static string MessageOk {
+            get {
+                return ResourceManager.GetString("MessageOk", resourceCulture);
+            }
+        }
+
+        internal static string No {
+            get {
+                return ResourceManager.GetString("No", resourceCulture);
+            }
+        }
+
+        internal static string Notifications {
+            get {
+                return ResourceManager.GetString("Notifications", resourceCulture);
+            }
+        }
+
+        internal static string ProvideCreateScan {
+            get {
+                return ResourceManager.GetString("ProvideCreateScan", resourceCulture);
+            }
+        }
+
+        internal static string Review {
+            get {
+                return ResourceManager.GetString("Review", resourceCulture);
+            }
+        }
+
+        internal static string ScanInHistiryBody {
+            get {
+                return ResourceManager.GetString("ScanInHistiryBody", resourceCulture);
+            }
+        }
+
+        internal static string ScanInHistiryCreateSubTitle {
+            get {
+                return ResourceManager.GetString("ScanInHistiryCreateSubTitle", resourceCulture);
+            }
+        }
+
+        internal static string ShareTitle {
+            get {
+                return ResourceManager.GetString("ShareTitle", resourceCulture);
+            }
+        }
     }
 }

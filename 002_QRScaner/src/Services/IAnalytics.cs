@@ -3,6 +3,7 @@
  * exceptions.
  */
 using System;
+using System.Collections.Generic;
 
 namespace QRScaner.Services
 {
@@ -10,6 +11,11 @@ namespace QRScaner.Services
     {
         public void TrackEvent(string eventName);
         public void TrackEvent(string eventName, string paramName, object value);
+        public void TrackEvent(string eventName, Dictionary<string, string> parameters)
+        {
+            foreach (var parameter in parameters)
+                TrackEvent(eventName, parameter.Key, parameter.Value);
+        }
         public void ReportRevenue(double price);
         public void ReportError(Exception ex);
     }

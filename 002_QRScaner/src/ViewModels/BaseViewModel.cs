@@ -32,22 +32,31 @@ namespace QRScaner.ViewModels
         /// Setting this raises no change event, so bound views only see the new value after some
         /// other notification.
         /// </summary>
-        public bool IsAdsVisible { set => isAdsVisible = value; }
+        public bool IsAdsVisible { get => isAdsVisible; set => isAdsVisible = value; }
 
         public bool IsSubscriptionActive => Preferences.Get("HaveAds", false);
 
         bool isBusy;
         public bool IsBusy
         {
+            get { return isBusy; }
             set { isBusy = value; }
         }
 
         string title;
         public string Title
         {
+            get { return title; }
             set { title = value; }
         }
 
+
+        string pageTitle;
+        public string PageTitle
+        {
+            get => pageTitle;
+            set => SetProperty(ref pageTitle, value);
+        }
 
         public BaseViewModel()
         {
@@ -83,6 +92,29 @@ namespace QRScaner.ViewModels
             if (command.CanExecute(null))
                 command.Execute(null);
         }
+
+        /// <summary>
+        /// Shows ads unless a subscription is active; the bindings read the three flags again.
+        /// </summary>
+        protected void BaseInitialize()
+        {
+            IsAdsVisible = true;
+            OnUpdatePurchase(this);
+        }
+
+        protected bool SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value))
+                return false;
+
+            field = value;
+            OnPropertyChanged(propertyName);
+            return true;
+        }
+
+        protected bool SetField<T>(ref T field, T value, [CallerMemberName] string propertyName = "") => SetProperty(ref field, value, propertyName);
+
+        protected bool Set<T>(ref T field, T value, [CallerMemberName] string propertyName = "") => SetProperty(ref field, value, propertyName);
 
         #region INotifyPropertyChanged
         public event PropertyChangedEventHandler PropertyChanged;

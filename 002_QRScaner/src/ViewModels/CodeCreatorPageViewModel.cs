@@ -23,69 +23,69 @@ namespace QRScaner.ViewModels
     public partial class CodeCreatorPageViewModel : BaseViewModel
     {
         QrMode _mode;
-        public QrMode Mode { set => _mode = value; }
+        public QrMode Mode { get => _mode; set => _mode = value; }
 
         string _dataValue;
-        public string DataValue { set => _dataValue = value; }
+        public string DataValue { get => _dataValue; set => _dataValue = value; }
 
         string _phoneNumber;
-        public string PhoneNumber { set => _phoneNumber = value; }
+        public string PhoneNumber { get => _phoneNumber; set => _phoneNumber = value; }
 
         string _telegramName;
-        public string TelegramName { set => _telegramName = value; }
+        public string TelegramName { get => _telegramName; set => _telegramName = value; }
 
         string _tiktokName;
-        public string TikTokName { set => _tiktokName = value; }
+        public string TikTokName { get => _tiktokName; set => _tiktokName = value; }
 
         string _email;
-        public string Email { set => _email = value; }
+        public string Email { get => _email; set => _email = value; }
 
         string _emailSubject;
-        public string EmailSubject { set => _emailSubject = value; }
+        public string EmailSubject { get => _emailSubject; set => _emailSubject = value; }
 
         string _emailMessage;
-        public string EmailMessage { set => _emailMessage = value; }
+        public string EmailMessage { get => _emailMessage; set => _emailMessage = value; }
 
         int codeSide => _mode == QrMode.Barcode ? 0 : 1;
 
         int _selectedIndex;
-        public int SelectedIndex { set => _selectedIndex = value; }
+        public int SelectedIndex { get => _selectedIndex; set => _selectedIndex = value; }
 
         string _selectedItem;
-        public string SelectedItem { set => _selectedItem = value; }
+        public string SelectedItem { get => _selectedItem; set => _selectedItem = value; }
 
         List<BarcodeFormat> _barCodeFormatOriginal;
-        public List<BarcodeFormat> BarCodeFormatsOriginal { set => _barCodeFormatOriginal = value; }
+        public List<BarcodeFormat> BarCodeFormatsOriginal { get => _barCodeFormatOriginal; set => _barCodeFormatOriginal = value; }
 
         private List<string> _barCodeFormats;
 
-        public List<string> BarCodeFormats { set => _barCodeFormats = value; }
+        public List<string> BarCodeFormats { get => _barCodeFormats; set => _barCodeFormats = value; }
 
         private BarcodeFormat _codeFormat;
-        public BarcodeFormat CodeFormat { set => _codeFormat = value; }
+        public BarcodeFormat CodeFormat { get => _codeFormat; set => _codeFormat = value; }
 
 
         private EncodingOptions _barCodeOptions;
-        public EncodingOptions BarCodeOptions { set => _barCodeOptions = value; }
+        public EncodingOptions BarCodeOptions { get => _barCodeOptions; set => _barCodeOptions = value; }
 
         private Command _shareCommand;
-        public Command ShareCommand { set => _shareCommand = value; }
+        public Command ShareCommand { get => _shareCommand; set => _shareCommand = value; }
 
         private Action<string, BarcodeFormat> _generateCode;
-        public Action<string, BarcodeFormat> GenerateCodeAction { set => _generateCode = value; }
+        public Action<string, BarcodeFormat> GenerateCodeAction { get => _generateCode; set => _generateCode = value; }
 
         private Command<BarcodeFormat> _saveToHistoryCommand;
-        public Command<BarcodeFormat> SaveToHistoryCommand { set => _saveToHistoryCommand = value; }
+        public Command<BarcodeFormat> SaveToHistoryCommand { get => _saveToHistoryCommand; set => _saveToHistoryCommand = value; }
 
         private Command<BarcodeFormat> _saveToGalleryCommand;
-        public Command<BarcodeFormat> SaveToGalleryCommand { set => _saveToGalleryCommand = value; }
+        public Command<BarcodeFormat> SaveToGalleryCommand { get => _saveToGalleryCommand; set => _saveToGalleryCommand = value; }
 
 
         private Command _onCreateCodeCommand;
-        public Command OnCreateCodeCommand { set => _onCreateCodeCommand = value; }
+        public Command OnCreateCodeCommand { get => _onCreateCodeCommand; set => _onCreateCodeCommand = value; }
 
         private Command _changeContactCommand;
-        public Command ChangeContactCommand { set => _changeContactCommand = value; }
+        public Command ChangeContactCommand { get => _changeContactCommand; set => _changeContactCommand = value; }
 
         private IShareService shareService;
 

@@ -24,6 +24,7 @@ namespace QRScaner.ViewModels
         ObservableCollection<CountryCodeModel> _data;
         public ObservableCollection<CountryCodeModel> Data
         {
+            get => _data;
             set => _data = value;
         }
 
@@ -43,7 +44,7 @@ namespace QRScaner.ViewModels
 
             // ToLower uses the current culture. Example: "mos" matches an entry whose capital is
             // "Moscow".
-            _data = new ObservableCollection<CountryCodeModel>(_original.Where(x=> x.Capital.ToLower().Contains(value.ToLower()) || x.Name.ToLower().Contains(value.ToLower())));
+            _data = new ObservableCollection<CountryCodeModel>(_original.Where(x=> x.Code.ToLower().Contains(value.ToLower()) || x.Country.ToLower().Contains(value.ToLower())));
 
         }
     }

@@ -4,6 +4,7 @@
  * store or edits the bound collection in place. The constructor only sets up the base, the title
  * and the commands, so the list is filled only when LoadHistoryCommand runs.
  */
+using _dbServiceHistory = QRScaner.Services.DataService.DataService;
 using QRScaner.Services.DataService.DbModels;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

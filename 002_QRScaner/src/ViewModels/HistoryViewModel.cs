@@ -6,6 +6,7 @@
  * SearchText, so the filter still applies afterwards. The clear and export flows first ask the
  * user through dialogs on the main page.
  */
+using _dbServiceHistory = QRScaner.Services.DataService.DataService;
 using QRScaner.Services.DataService.DbModels;
 using System;
 using System.Collections.Generic;

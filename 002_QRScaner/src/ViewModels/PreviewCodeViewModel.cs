@@ -4,6 +4,7 @@
  * sets IsCreateCode, leaving the other flag at its default of false. OnChangeFavorite flips the
  * entry's favourite flag and writes it back through _dbServiceHistory.
  */
+using _dbServiceHistory = QRScaner.Services.DataService.DataService;
 using QRScaner.Services.DataService.DbModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -31,11 +32,13 @@ namespace QRScaner.ViewModels
 
         public bool IsCreateCode
         {
+            get => _isCreateCode;
             set => SetProperty(ref _isCreateCode, value);
         }
 
         public bool IsPreviewCode
         {
+            get => _isPreviewCode;
             set => SetProperty(ref _isPreviewCode, value);
         }
 

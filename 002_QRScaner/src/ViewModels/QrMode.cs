@@ -23,6 +23,8 @@ namespace QRScaner.ViewModels
         Twitter,
         Clubhouse,
         VK,
-        TikTok
+        TikTok,
+        Barcode,
+        QrCode
     }
 }

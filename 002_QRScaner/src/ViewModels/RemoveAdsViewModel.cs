@@ -6,6 +6,7 @@
  * returns, or a restore succeeds, the page closes through the ClosePage action that the view
  * supplies.
  */
+using _dbServiceHistory = QRScaner.Services.DataService.DataService;
 using System;
 using Xamarin.Forms;
 using XamarinAdaptySDK;
@@ -35,11 +36,11 @@ namespace QRScaner.ViewModels
 
         #region -- Public properties --
 
-        public string PriceWeek { set => SetProperty(ref priceWeek, value); }
+        public string PriceWeek { get => priceWeek; set => SetProperty(ref priceWeek, value); }
 
-        public string PriceMonth { set => SetProperty(ref priceMonth, value); }
+        public string PriceMonth { get => priceMonth; set => SetProperty(ref priceMonth, value); }
 
-        public string PriceYear { set => SetProperty(ref priceYear, value); }
+        public string PriceYear { get => priceYear; set => SetProperty(ref priceYear, value); }
 
         /// <summary>
         /// Each of these three is 1 for its plan and 0 otherwise. With SelectSubscibeType 1 they
@@ -60,7 +61,7 @@ namespace QRScaner.ViewModels
             }
         }
 
-        public string BusyText { set => SetProperty(ref _busyText, value); }
+        public string BusyText { get => _busyText; set => SetProperty(ref _busyText, value); }
 
         public Command SelectSubscriptionTypeCommand => _selectSubscriptionTypeCommand;
 

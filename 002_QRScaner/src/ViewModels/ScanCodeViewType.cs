@@ -1,5 +1,5 @@
 /*
- * Categories of scanned content: search, phone, Wi-Fi, SMS, email and vCard.
+ * Categories of scanned content: search, phone, Wi-Fi, SMS, email, vCard and BIZCARD.
  */
 namespace QRScaner.ViewModels
 {
@@ -10,7 +10,8 @@ namespace QRScaner.ViewModels
         Wifi,
         Sms,
         Email,
-        VCARD
+        VCARD,
+        Bizcard
     }
 
 }

@@ -16,16 +16,11 @@ using Plugin.Permissions.Abstractions;
 using vCardLib.Models;
 using Plugin.SimpleAudioPlayer;
 using vCardLib;
-using QRScaner.Services.ConnectionService;
 using ZXing;
 using OpenFoodFacts.DotNet.Wrapper.Models;
 using QRScaner.Services.OpenFoodFactApiService;
 using QRScaner.Services.ShareService;
-using QRScaner.Services.DatabaseService;
 using Xamarin.Essentials;
-using QRScaner.Models;
-using QRScaner.Services.ClaimService;
-using QRScaner.Services.VoiceNotesService;
 
 namespace QRScaner.ViewModels
 {
@@ -114,6 +109,7 @@ namespace QRScaner.ViewModels
 
         public bool IsSearchProduct
         {
+            get => _isSearchProduct;
             set { _isSearchProduct = value; OnPropertyChanged(); }
         }
 
@@ -125,16 +121,19 @@ namespace QRScaner.ViewModels
 
         public Product Product
         {
+            get => _product;
             set { _product = value; OnPropertyChanged(); OnPropertyChanged(nameof(IsProductExist)); }
         }
 
         public string PossibleCoutry
         {
+            get => _possibleCoutry;
             set { _possibleCoutry = value; OnPropertyChanged(); OnPropertyChanged(nameof(IsVisibleCountry)); }
         }
 
         public string CodeType
         {
+            get => _codeType;
             set { _codeType = value; OnPropertyChanged(); OnPropertyChanged(nameof(IsVisibleForOnlyVietnam)); }
         }
 
@@ -152,26 +151,31 @@ namespace QRScaner.ViewModels
         /// </summary>
         public ScanCodeViewType ViewType
         {
+            get => _viewType;
             set { _viewType = value; OnPropertyChanged(); }
         }
 
         public string WifiSSID
         {
+            get => _wifiSSID;
             set { _wifiSSID = value; OnPropertyChanged(); }
         }
 
         public string WifiPassword
         {
+            get => _wifiPassword;
             set { _wifiPassword = value; OnPropertyChanged(); }
         }
 
         public string WifiProtectType
         {
+            get => _wifiProtectType;
             set { _wifiProtectType = value; OnPropertyChanged(); }
         }
 
         public bool WifiIsHidden
         {
+            get => _wifiIsHidden;
             set { _wifiIsHidden = value; OnPropertyChanged(); }
         }
 
@@ -181,36 +185,43 @@ namespace QRScaner.ViewModels
         /// </summary>
         public Command ConnectWifiCommand
         {
+            get => _connectWifiCommand;
             set { _connectWifiCommand = value; OnPropertyChanged(); }
         }
 
         public Command CopyWifiPasswordCommand
         {
+            get => _copyWifiPasswordCommand;
             set { _copyWifiPasswordCommand = value; OnPropertyChanged(); }
         }
 
         public Command CopyWifiSSIDCommand
         {
+            get => _copyWifiSSIDCommand;
             set { _copyWifiSSIDCommand = value; OnPropertyChanged(); }
         }
 
         public string PhoneNumber
         {
+            get => _phoneNumber;
             set { _phoneNumber = value; OnPropertyChanged(); }
         }
 
         public string Message
         {
+            get => _message;
             set { _message = value; OnPropertyChanged(); }
         }
 
         public string EmailTo
         {
+            get => _emailTo;
             set { _emailTo = value; OnPropertyChanged(); }
         }
 
         public string Subject
         {
+            get => _subject;
             set { _subject = value; OnPropertyChanged(); }
         }
 
@@ -220,16 +231,19 @@ namespace QRScaner.ViewModels
         /// </summary>
         public Command SendSmsCommand
         {
+            get => _sendSmsCommand;
             set { _sendSmsCommand = value; OnPropertyChanged(); }
         }
 
         public Command PhoneCallCommand
         {
+            get => _phoneCallCommand;
             set { _phoneCallCommand = value; OnPropertyChanged(); }
         }
 
         public Command SendEmailCommand
         {
+            get => _sendEmailCommand;
             set { _sendEmailCommand = value; OnPropertyChanged(); }
         }
 
@@ -239,76 +253,91 @@ namespace QRScaner.ViewModels
         /// </summary>
         public string FirstName
         {
+            get => _firstName;
             set { _firstName = value; OnPropertyChanged(); }
         }
 
         public string LastName
         {
+            get => _lastName;
             set { _lastName = value; OnPropertyChanged(); }
         }
 
         public string MiddleName
         {
+            get => _middleName;
             set { _middleName = value; OnPropertyChanged(); }
         }
 
         public string Address
         {
+            get => _address;
             set { _address = value; OnPropertyChanged(); }
         }
 
         public string Phone
         {
+            get => _phone;
             set { _phone = value; OnPropertyChanged(); }
         }
 
         public string Fax
         {
+            get => _fax;
             set { _fax = value; OnPropertyChanged(); }
         }
 
         public string UserEmail
         {
+            get => _userEmail;
             set { _userEmail = value; OnPropertyChanged(); }
         }
 
         public string Organization
         {
+            get => _organization;
             set { _organization = value; OnPropertyChanged(); }
         }
 
         public string JobTitle
         {
+            get => _jobTitle;
             set { _jobTitle = value; OnPropertyChanged(); }
         }
 
         public string Street
         {
+            get => _street;
             set { _street = value; OnPropertyChanged(); }
         }
 
         public string City
         {
+            get => _city;
             set { _city = value; OnPropertyChanged(); }
         }
 
         public string Zip
         {
+            get => _zip;
             set { _zip = value; OnPropertyChanged(); }
         }
 
         public string State
         {
+            get => _state;
             set { _state = value; OnPropertyChanged(); }
         }
 
         public string Country
         {
+            get => _country;
             set { _country = value; OnPropertyChanged(); }
         }
 
         public string Website
         {
+            get => _website;
             set { _website = value; OnPropertyChanged(); }
         }
 
@@ -379,13 +408,13 @@ namespace QRScaner.ViewModels
         async void OnCopyWifiSSID()
         {
             await Clipboard.SetTextAsync(_wifiSSID);
-            await DisplayAlert.Current.ShowToast("WIFI SSID copied to clipboard");
+            await Toast.Current.ShowToast("WIFI SSID copied to clipboard");
         }
 
         async void OnCopyWifiPassword()
         {
             await Clipboard.SetTextAsync(_wifiPassword);
-            await DisplayAlert.Current.ShowToast("WIFI password copied to clipboard");
+            await Toast.Current.ShowToast("WIFI password copied to clipboard");
         }
 
         /// <summary>
@@ -521,7 +550,7 @@ namespace QRScaner.ViewModels
                     FirstName = name.FirstName;
                     LastName = name.LastName;
                     MiddleName = name.MiddlesNames;
-                    ViewType = ScanCodeViewType.Vcard;
+                    ViewType = ScanCodeViewType.VCARD;
                     break;
 
                 case "wifi":
@@ -627,11 +656,13 @@ namespace QRScaner.ViewModels
 
         public BarcodeFormat CodeFormat
         {
+            get => _codeFormat;
             set { _codeFormat = value; OnPropertyChanged(); }
         }
 
         public Command SaveToHistoryCommand
         {
+            get => _saveToHistoryCommand;
             set { _saveToHistoryCommand = value; OnPropertyChanged(); }
         }
 
@@ -641,71 +672,85 @@ namespace QRScaner.ViewModels
         /// </summary>
         public Command ReturnToScannerCommand
         {
+            get => _returnToScannerCommand;
             set { Set(ref _returnToScannerCommand, value); }
         }
 
         public Command ShareCommand
         {
+            get => _shareCommand;
             set { Set(ref _shareCommand, value); }
         }
 
         public Command CopyCommand
         {
+            get => _copyCommand;
             set { Set(ref _copyCommand, value); }
         }
 
         public Command InstallVoiceNotesCommand
         {
+            get => _installVoiceNotesCommand;
             set { Set(ref _installVoiceNotesCommand, value); }
         }
 
         public Command GoogleSearchCommand
         {
+            get => _googleSearchCommand;
             set { Set(ref _googleSearchCommand, value); }
         }
 
         public Command GoogleShoppingSearchCommand
         {
+            get => _googleShoppingSearchCommand;
             set { Set(ref _googleShoppingSearchCommand, value); }
         }
 
         public Command YandexSearchCommand
         {
+            get => _yandexSearchCommand;
             set { Set(ref _yandexSearchCommand, value); }
         }
 
         public Command YahooSearchCommand
         {
+            get => _yahooSearchCommand;
             set { Set(ref _yahooSearchCommand, value); }
         }
 
         public Command AmazonSearchCommand
         {
+            get => _amazonSearchCommand;
             set { Set(ref _amazonSearchCommand, value); }
         }
 
         public Command ShopeeSearchCommand
         {
+            get => _shopeeSearchCommand;
             set { Set(ref _shopeeSearchCommand, value); }
         }
 
         public Command OzonSearchCommand
         {
+            get => _ozonSearchCommand;
             set { Set(ref _ozonSearchCommand, value); }
         }
 
         public Command AliExpressSearchCommand
         {
+            get => _aliExpressSearchCommand;
             set { Set(ref _aliExpressSearchCommand, value); }
         }
 
         public Command YandexMarketSearchCommand
         {
+            get => _yandexMarketSearchCommand;
             set { Set(ref _yandexMarketSearchCommand, value); }
         }
 
         public Command OpenInBrowserCommand
         {
+            get => _openInBrowserCommand;
             set { Set(ref _openInBrowserCommand, value); }
         }
 
@@ -752,7 +797,7 @@ namespace QRScaner.ViewModels
             }
             catch (Exception ex)
             {
-                DisplayAlert.Current.ShowToast(ex.Message);
+                Toast.Current.ShowToast(ex.Message);
             }
         }
 
@@ -868,7 +913,7 @@ namespace QRScaner.ViewModels
             }
             catch (Exception ex)
             {
-                DisplayAlert.Current.ShowToast(ex.Message);
+                Toast.Current.ShowToast(ex.Message);
             }
         }
 
@@ -926,7 +971,7 @@ namespace QRScaner.ViewModels
             }
             catch (Exception ex)
             {
-                DisplayAlert.Current.ShowToast(ex.Message);
+                Toast.Current.ShowToast(ex.Message);
             }
         }
 
@@ -946,13 +991,13 @@ namespace QRScaner.ViewModels
 
                 // The insert task is not awaited, so navigation below starts without waiting for
                 // the save to finish.
-                DatabaseService.InsertAsync(_result);
+                Services.DataService.DataService.InsertAsync(_result);
 
                 Shell.Current.GoToAsync("..");
             }
             catch (Exception ex)
             {
-                DisplayAlert.Current.ShowToast(ex.Message);
+                Toast.Current.ShowToast(ex.Message);
             }
         }
     }

@@ -23,18 +23,18 @@ namespace QRScaner.ViewModels
         private bool _isVisibleNextButton;
         private RemoveAdsViewModel dataContext;
 
-        public string Title { set => _title = value; }
-        public string Subtitle { set => _subtitle = value; }
-        public string Image { set => _image = value; }
-        public string Animation { set => _animation = value; }
-        public int AnimationSpeed { set => _animationSpeed = value; }
-        public string ButtonName { set => _buttonName = value; }
+        public string Title { get => _title; set => _title = value; }
+        public string Subtitle { get => _subtitle; set => _subtitle = value; }
+        public string Image { get => _image; set => _image = value; }
+        public string Animation { get => _animation; set => _animation = value; }
+        public int AnimationSpeed { get => _animationSpeed; set => _animationSpeed = value; }
+        public string ButtonName { get => _buttonName; set => _buttonName = value; }
         public bool IsShowAnimation => !string.IsNullOrWhiteSpace(_animation);
 
-        public bool IsPay { set => _isPay = value; }
-        public bool IsChageUsingType { set => _isChageUsingType = value; }
-        public bool IsVisibleNextButton { set => _isVisibleNextButton = value; }
-        public RemoveAdsViewModel DataContext { set => dataContext = value; }
+        public bool IsPay { get => _isPay; set => _isPay = value; }
+        public bool IsChageUsingType { get => _isChageUsingType; set => _isChageUsingType = value; }
+        public bool IsVisibleNextButton { get => _isVisibleNextButton; set => _isVisibleNextButton = value; }
+        public RemoveAdsViewModel DataContext { get => dataContext; set => dataContext = value; }
     }
 
         public class WelcomeViewModel : BaseViewModel

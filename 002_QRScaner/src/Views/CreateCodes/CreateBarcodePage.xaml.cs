@@ -9,7 +9,6 @@ using System;
 using System.Linq;
 using QRScaner.Effects;
 using QRScaner.ViewModels;
-using QRScaner.Views.Popups;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;

@@ -7,7 +7,6 @@
 using System.Linq;
 using QRScaner.Effects;
 using QRScaner.ViewModels;
-using QRScaner.Views.Popups;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;

@@ -8,7 +8,6 @@ using QRScaner.Effects;
 using System;
 using System.Text.RegularExpressions;
 using QRScaner.ViewModels;
-using QRScaner.Views.Popups;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;

@@ -19,24 +19,28 @@ namespace QRScaner.Services.DataService.DbModels
         [PrimaryKey, AutoIncrement, Column("id")]
         public int Id
         {
+            get => id;
             set => id = value;
         }
 
         [Column("content"), MaxLength(255)]
         public string Content
         {
+            get => content;
             set => content = value;
         }
 
         [Column("isFavourites")]
         public bool IsFavourites
         {
+            get => isFavourites;
             set => isFavourites = value;
         }
 
         [Column("NameForFavourites")]
         public string NameForFavourites
         {
+            get => nameForFavourites;
             set => nameForFavourites = value;
         }
 
@@ -46,16 +50,27 @@ namespace QRScaner.Services.DataService.DbModels
         [Column("creationDateTicks")]
         public long CreationDateTicks
         {
+            get => creationDateTicks;
             set => creationDateTicks = value;
         }
 
         [Column("codeFormat")]
         public int CodeFormat
         {
+            get => codeFormat;
             set => codeFormat = value;
         }
 
         [Ignore]
         public bool IsLink { get; }
+
+        [Ignore]
+        public bool IsFavorite { get => isFavourites; set => isFavourites = value; }
+
+        [Ignore]
+        public System.DateTime CreatedTime => new System.DateTime(creationDateTicks);
+
+        [Ignore]
+        public string Title => string.IsNullOrEmpty(nameForFavourites) ? content : nameForFavourites;
     }
 }

@@ -1,0 +1,6 @@
+namespace QRScaner
+{
+    public static class NavigationPage
+    {
+    }
+}

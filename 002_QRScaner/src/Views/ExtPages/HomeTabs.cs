@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace QRScaner.Views.ExtPages
+{
+    public class HomeTabs : TabbedPage
+    {
+    }
+}
