@@ -32,5 +32,12 @@ namespace QRScaner.Common
                 }
             }            
         }
+
+        private async Task<bool> RunPermissionRequest() =>
+            await LocalNotificationCenter.Current.AreNotificationsEnabled()
+            || await LocalNotificationCenter.Current.RequestNotificationPermission();
+
+        private void ScheduleLocalNotification() =>
+            LocalNotificationCenter.Current.Show(new NotificationRequest { NotificationId = 1, Description = Resx.AppResources.TrialEndNotification });
     }
 }

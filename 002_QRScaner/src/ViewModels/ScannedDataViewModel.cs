@@ -386,7 +386,7 @@ namespace QRScaner.ViewModels
         /// </summary>
         async void OnSendEmail(object obj)
         {
-            await Email.ComposeAsync(_subject, _message, _emailTo);
+            await Xamarin.Essentials.Email.ComposeAsync(_subject, _message, _emailTo);
         }
 
         /// <summary>

@@ -19,5 +19,8 @@ namespace QRScaner.ViewModels
         public bool IsSkipDuplicate { set => Preferences.Set(SettingKey.IsSkipDuplicate.ToString(), value); }
         public bool IsDuplicateNotify { set => Preferences.Set(SettingKey.IsDuplicateNotify.ToString(), value); }
         #endregion
+
+        /// <summary>File name for a saved code, unique to the second.</summary>
+        public static string GetIdForBarCode() => $"code_{DateTime.Now:yyyyMMdd_HHmmss}";
     }
 }
