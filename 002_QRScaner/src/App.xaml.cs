@@ -18,6 +18,7 @@ namespace QRScaner
         public App()
         {
             InitializeComponent();
+            Resx.AppResources.Culture ??= System.Globalization.CultureInfo.CurrentUICulture;
 
             // Activation runs before the home page is built, so the SDK is already active when the
             // tab pages are constructed.

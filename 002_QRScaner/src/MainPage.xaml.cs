@@ -12,11 +12,18 @@ namespace QRScaner
 {
     public partial class MainPage : TabbedPage
     {
+        public static MainPage Instance { get; private set; }
+
         public MainPage()
         {
             // Must run first so that named XAML elements exist before any handler touches them.
             InitializeComponent();
+            Instance = this;
         }
+
+        /// <summary>A tools button opens the page whose type it carries.</summary>
+        private void OnOpenTool(object sender, EventArgs e) =>
+            CurrentPage.Navigation.PushAsync((Page)Activator.CreateInstance((Type)((Button)sender).CommandParameter));
 
         protected override void OnAppearing()
         {

@@ -20,6 +20,9 @@ namespace QRScaner
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Settings : ContentPage
     {
+        /// <summary>Region of the scanner's extra buttons, from the language of the resources.</summary>
+        public static Country Country => Consts.IsVisibleForOnlyRussia ? Country.Russia : Country.WorldWide;
+
         public Settings()
         {
             InitializeComponent();

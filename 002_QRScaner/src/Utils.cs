@@ -27,7 +27,7 @@ namespace QRScaner
         public static void DetectPopped()
         {
             var navigationProvider = Xamarin.Forms.Application.Current.MainPage as IPageContainer<Page>;
-            var navigationPage = navigationProvider?.CurrentPage as NavigationPage;
+            var navigationPage = navigationProvider?.CurrentPage as Xamarin.Forms.NavigationPage;
 
             if (navigationPage == null)
                 return;

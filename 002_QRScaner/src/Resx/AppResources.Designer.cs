@@ -2487,5 +2487,16 @@ namespace QRScaner.Resx {
                 return ResourceManager.GetString("ShareTitle", resourceCulture);
             }
         }
+            internal static string Code_By_Country {
+            get {
+                return ResourceManager.GetString("Code_By_Country", resourceCulture);
+            }
+        }
+
+        internal static string Search {
+            get {
+                return ResourceManager.GetString("Search", resourceCulture);
+            }
+        }
     }
 }

@@ -34,6 +34,26 @@ namespace QRScaner.ViewModels
             get => _onFilterComand;
         }
 
+        public List<CountryCodeModel> BaseCountries => _original;
+
+        public string SearchText { get; set; }
+
+        bool _isNoContentVisible;
+        public bool IsNoContentVisible { get => _isNoContentVisible; set => SetProperty(ref _isNoContentVisible, value); }
+
+        bool _isCollectionVisible = true;
+        public bool IsCollectionVisible { get => _isCollectionVisible; set => SetProperty(ref _isCollectionVisible, value); }
+
+        public void SetChangeData()
+        {
+            _original = BarcodeCountryHelper.GetCountryCodes();
+            _data = new ObservableCollection<CountryCodeModel>(_original);
+        }
+
+        public void SetNoContentPageVisible() => (IsNoContentVisible, IsCollectionVisible) = (true, false);
+
+        public void CollectionIsVisible() => (IsNoContentVisible, IsCollectionVisible) = (false, true);
+
         public CodyByCountryViewModel()
         {
             _onFilterComand = new Command<string>(OnFilter);

@@ -24,6 +24,12 @@ namespace QRScaner.ViewModels
 
         #endregion
 
+        public CreateBarCodeViewModel()
+        {
+            SaveHistoryCommand = new Command(OnSaveHistory);
+            SaveGalleryCommand = new Command(OnSaveGallery);
+        }
+
         #region -- Private helpers --
 
         private void OnSaveGallery(object obj)

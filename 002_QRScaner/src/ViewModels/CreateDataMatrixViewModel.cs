@@ -22,6 +22,12 @@ namespace QRScaner.ViewModels
 
         #endregion
 
+        public CreateDataMatrixViewModel()
+        {
+            SaveHistoryCommand = new Command(OnSaveHistory);
+            SaveGalleryCommand = new Command(OnSaveGallery);
+        }
+
         #region -- Private helpers --
 
         private void OnSaveGallery()

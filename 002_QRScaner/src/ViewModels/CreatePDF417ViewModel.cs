@@ -21,6 +21,12 @@ namespace QRScaner.ViewModels
 
         #endregion
 
+        public CreatePDF417ViewModel()
+        {
+            SaveHistoryCommand = new Command(OnSaveHistory);
+            SaveGalleryCommand = new Command(OnSaveGallery);
+        }
+
         #region -- Private helpers --
 
         private void OnSaveGallery()

@@ -60,6 +60,9 @@ namespace QRScaner.ViewModels
         public CreateQRCodeViewModel(QrMode mode = QrMode.Text)
         {
             _fileName = mode.ToString();
+            Mode = mode;
+            SaveHistoryCommand = new Command(OnSaveHistory);
+            SaveGalleryCommand = new Command(OnSaveGallery);
         }
 
         #endregion

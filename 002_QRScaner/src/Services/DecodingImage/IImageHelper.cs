@@ -44,5 +44,7 @@ namespace QRScaner.Services.DecodingImage
         /// Needs only the unique ID, not the code text, format or size.
         /// </summary>
         public string GetFavoriteImagePath(string uniqueId);
+
+        public Task DownloadImageByUriAndSaveGalery(string uri);
     }
 }

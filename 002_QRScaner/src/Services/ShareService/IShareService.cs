@@ -12,5 +12,9 @@ namespace QRScaner.Services.ShareService
         Task<bool> ShareText(string message);
 
         bool SupportsClipboard { get; }
+
+        Task ShareAsync(string text, string title);
+
+        Task ShareImage(string content, string title, string subject, string text);
     }
 }

@@ -32,5 +32,17 @@ namespace QRScaner.Services.ShareService
         }
 
         public bool SupportsClipboard => Clipboard.HasText;
+
+        public static IShareService Instance => Consts.ShareService;
+
+        public Task ShareAsync(string text, string title) => Share.RequestAsync(text, title);
+
+        /// <summary>Shares a QR code of the content as a PNG file.</summary>
+        public async Task ShareImage(string content, string title, string subject, string text)
+        {
+            var matrix = new ZXing.QrCode.QRCodeWriter().encode(content, ZXing.BarcodeFormat.QR_CODE, 530, 530);
+            var path = await Helpers.FileHelper.SaveImageAsync(ViewModels.CodeCreatorPageViewModel.GetPngBytes(matrix));
+            await Share.RequestAsync(new ShareFileRequest { Title = title, File = new ShareFile(path) });
+        }
     }
 }

@@ -1,8 +1,9 @@
-using Xamarin.Forms;
-
+/*
+ * The tabbed root page that App shows: the MainPage tabs.
+ */
 namespace QRScaner.Views.ExtPages
 {
-    public class HomeTabs : TabbedPage
+    public class HomeTabs : MainPage
     {
     }
 }
