@@ -10,6 +10,7 @@ using QRScaner.Views.ExtPages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
+[assembly: XamlCompilation(XamlCompilationOptions.Compile)]
 namespace QRScaner
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
@@ -19,6 +20,7 @@ namespace QRScaner
         {
             InitializeComponent();
             Resx.AppResources.Culture ??= System.Globalization.CultureInfo.CurrentUICulture;
+            Services.DataService.DataService.Init();
 
             // Activation runs before the home page is built, so the SDK is already active when the
             // tab pages are constructed.

@@ -1,0 +1,108 @@
+/*
+ * Stand-in for the Xamarin.Forms iOS platform (Xamarin.Forms.Platform.iOS). Forms.Init gives
+ * Xamarin.Forms the platform services it needs off a device: the calling thread is the main
+ * thread, timers run on the thread pool, system resources are empty, and every page counts as
+ * shown. There is no screen: the alerts, prompts and action sheets that pages show are recorded
+ * in Forms.Dialogs and answered with AlertAnswer, PromptAnswer and ActionSheetAnswer (by default
+ * as a user who cancels).
+ */
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms.Platform.iOS
+{
+    public static class Forms
+    {
+        public static bool IsInitialized { get; private set; }
+
+        public static List<string> Dialogs { get; } = new List<string>();
+        public static bool AlertAnswer { get; set; }
+        public static string PromptAnswer { get; set; }
+        public static string ActionSheetAnswer { get; set; }
+
+        public static void Init()
+        {
+            if (IsInitialized)
+                return;
+            Device.PlatformServices = new PlatformServices();
+            DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
+            var owner = new object();
+            MessagingCenter.Subscribe<Page, AlertArguments>(owner, "Xamarin.SendAlert", (page, alert) =>
+            {
+                Dialogs.Add($"alert: {alert.Title} | {alert.Message}");
+                alert.SetResult(alert.Accept != null && AlertAnswer);
+            });
+            MessagingCenter.Subscribe<Page, PromptArguments>(owner, "Xamarin.SendPrompt", (page, prompt) =>
+            {
+                Dialogs.Add($"prompt: {prompt.Title} | {prompt.Message}");
+                prompt.SetResult(PromptAnswer);
+            });
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(owner, "Xamarin.ShowActionSheet", (page, sheet) =>
+            {
+                Dialogs.Add($"sheet: {sheet.Title}");
+                sheet.SetResult(ActionSheetAnswer ?? sheet.Cancel);
+            });
+            IsInitialized = true;
+        }
+
+        /// <summary>Marks the app's pages, and each page added later, as shown, as the renderers would.</summary>
+        public static void Show(Application application)
+        {
+            application.DescendantAdded += (s, e) => { if (e.Element is Page added) added.IsPlatformEnabled = true; };
+            Show(application.MainPage);
+        }
+
+        static void Show(Page page)
+        {
+            page.IsPlatformEnabled = true;
+            foreach (var child in page.LogicalChildren)
+                if (child is Page inner)
+                    Show(inner);
+        }
+
+        class SystemResourcesProvider : ISystemResourcesProvider
+        {
+            public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+        }
+
+        class PlatformServices : IPlatformServices
+        {
+            public bool IsInvokeRequired => false;
+            public string RuntimePlatform => Device.iOS;
+            public OSAppTheme RequestedTheme => OSAppTheme.Light;
+            public void BeginInvokeOnMainThread(Action action) => action();
+            public Ticker CreateTicker() => new PoolTicker();
+            public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+            public string GetHash(string input) => GetMD5Hash(input);
+            public string GetMD5Hash(string input) =>
+                BitConverter.ToString(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(input))).Replace("-", "");
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) =>
+                size switch { NamedSize.Micro => 10, NamedSize.Small => 12, NamedSize.Large => 20, _ => 14 };
+            public Color GetNamedColor(string name) => Color.Default;
+            public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) =>
+                Task.FromResult<Stream>(uri.IsFile ? File.OpenRead(uri.LocalPath) : null);
+            public IIsolatedStorageFile GetUserStoreForApplication() => null;
+            public void OpenUriAction(Uri uri) => Xamarin.Essentials.Launcher.OpenAsync(uri);
+            public void StartTimer(TimeSpan interval, Func<bool> callback)
+            {
+                Timer timer = null;
+                timer = new Timer(_ => { if (!callback()) timer.Dispose(); }, null, interval, interval);
+            }
+            public void QuitApplication() { }
+            public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) =>
+                new SizeRequest(new Size(Math.Min(widthConstraint, 100), Math.Min(heightConstraint, 40)));
+        }
+
+        class PoolTicker : Ticker
+        {
+            Timer timer;
+            protected override void EnableTimer() => timer = new Timer(_ => SendSignals(), null, 0, 16);
+            protected override void DisableTimer() => timer?.Dispose();
+        }
+    }
+}
