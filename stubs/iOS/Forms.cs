@@ -25,13 +25,15 @@ namespace Xamarin.Forms.Platform.iOS
         public static string PromptAnswer { get; set; }
         public static string ActionSheetAnswer { get; set; }
 
+        /// <summary>Held here: the messaging center keeps its subscribers only weakly.</summary>
+        static readonly object owner = new object();
+
         public static void Init()
         {
             if (IsInitialized)
                 return;
             Device.PlatformServices = new PlatformServices();
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
-            var owner = new object();
             MessagingCenter.Subscribe<Page, AlertArguments>(owner, "Xamarin.SendAlert", (page, alert) =>
             {
                 Dialogs.Add($"alert: {alert.Title} | {alert.Message}");

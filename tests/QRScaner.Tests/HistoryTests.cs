@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using QRScaner.Helpers;
+using QRScaner.Services.DataService;
+using QRScaner.Services.DataService.DbModels;
+using QRScaner.ViewModels;
+using QRScaner.Views;
+using Xamarin.Essentials;
+using Xamarin.Forms.Platform.iOS;
+using Xunit;
+
+namespace QRScaner.Tests
+{
+    public class HistoryTests
+    {
+        static HistoryModel Add(string content, int daysAgo)
+        {
+            var model = new HistoryModel { Content = content, CreationDateTicks = DateTime.Now.AddDays(-daysAgo).Ticks, CodeFormat = (int)ZXing.BarcodeFormat.QR_CODE };
+            DataService.InsertToDb(model);
+            return model;
+        }
+
+        [Fact]
+        public void HistoryIsFilteredSortedExportedRemovedAndCleared()
+        {
+            TestApp.Start();
+            DataService.ClearQrHistoryItems();
+            var old = Add("Apple pie", 3);
+            Add("apple juice", 1);
+            Add("Banana", 2);
+            var history = new HistoryViewModel();
+
+            history.LoadHistoryCommand.Execute("APPLE");
+            Assert.Equal(new[] { "apple juice", "Apple pie" }, history.HistoryItems.Select(i => i.Content));
+            Preferences.Set("HistorySortOption", 0);
+            history.LoadHistoryCommand.Execute(null);
+            Assert.Equal(new[] { "Apple pie", "Banana", "apple juice" }, history.HistoryItems.Select(i => i.Content));
+
+            Forms.PromptAnswer = "scans";
+            history.ExportCommand.Execute(null);
+            var csv = Path.Combine(FileHelper.MyDocumentsPath, "scans.csv");
+            Assert.True(SpinWait.SpinUntil(() => File.Exists(csv) && File.ReadAllLines(csv).Length == 4, 5000));
+            Assert.EndsWith(",\"QR_CODE\",\"Banana\"", File.ReadAllLines(csv)[2]);
+
+            history.RemoveCommand.Execute(history.HistoryItems[0]);
+            Assert.DoesNotContain(DataService.GetQrHistoryItems(), i => i.Id == old.Id);
+            Forms.AlertAnswer = false;
+            history.ClearCommand.Execute(null);
+            Assert.Equal(2, DataService.GetQrHistoryItems().Count);
+            Forms.AlertAnswer = true;
+            history.ClearCommand.Execute(null);
+            Assert.Empty(DataService.GetQrHistoryItems());
+            Preferences.Set("HistorySortOption", 1);
+        }
+
+        [Fact]
+        public void EntryMarkedInItsPreviewIsAFavourite()
+        {
+            TestApp.Start();
+            var entry = Add("Favourite code", 0);
+            var preview = new PreviewCodePage(entry);
+            ((Xamarin.Forms.StackLayout)preview.Content).Children.OfType<Xamarin.Forms.Switch>().Single().IsToggled = true;
+
+            var favourites = new FavouritesViewModel();
+            favourites.LoadHistoryCommand.Execute(null);
+            Assert.Equal("Favourite code", Assert.Single(favourites.FavouritesItems).Content);
+        }
+    }
+}
