@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using QRScaner.Model;
+using QRScaner.Services.DataService;
+using QRScaner.ViewModels;
+using QRScaner.Views;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.iOS;
+using Xunit;
+
+namespace QRScaner.Tests
+{
+    public class ToolsTests
+    {
+        [Fact]
+        public void CountryCodesAreSearchedByNameOrPrefix()
+        {
+            TestApp.Start();
+            var page = new CodeByCountryPage();
+            page.SendAppearing();
+            var search = page.FindByName<Entry>("EntrySearch");
+            var list = page.FindByName<ListView>("ListSearch");
+
+            search.Text = "fra";
+            Assert.Equal("300-379", Assert.Single((List<CountryCodeModel>)list.ItemsSource).Code);
+            search.Text = "380";
+            Assert.Equal("BULGARIA", Assert.Single((List<CountryCodeModel>)list.ItemsSource).Country);
+            search.Text = "zzz";
+            Assert.True(((CodyByCountryViewModel)page.BindingContext).IsNoContentVisible);
+            search.Text = "fr";
+            Assert.Null(list.ItemsSource);
+        }
+
+        [Fact]
+        public void PurchaseAndRestoreFindNothingPaid()
+        {
+            var app = TestApp.Start();
+            NavigationPage.Show(NavigationPage.PageName.RemoveAdsPage);
+            var page = Assert.IsType<RemoveAdsPage>(app.MainPage.Navigation.ModalStack.Last());
+            var removeAds = (RemoveAdsViewModel)page.BindingContext;
+            Assert.True(SpinWait.SpinUntil(() => removeAds.PriceYear != "...", 5000));
+
+            removeAds.BuySubscriptionCommand.Execute(null);
+            Assert.Contains(Forms.Dialogs, d => d.Contains(HomeStatic.FailureTransaction));
+            removeAds.RestorePurchase.Execute(null);
+            Assert.Contains(Forms.Dialogs, d => d.Contains(HomeStatic.NotFoundPurchases));
+            Assert.False(App.Analytics.Settings.IsRemoveAds);
+        }
+
+        [Fact]
+        public void DuplicateScanIsSkippedWhenTheSettingSaysSo()
+        {
+            var scaner = TestApp.Tab<Scaner>();
+            var settings = new Popup.ScanSetting();
+            var skip = ((StackLayout)((ScrollView)settings.Content).Content).Children.OfType<StackLayout>()
+                .Single(row => ((Label)row.Children[0]).Text == "Ignore duplicates").Children.OfType<Switch>().Single();
+            skip.IsToggled = true;
+
+            scaner.OnScanResult(new ZXing.Result("twice", null, null, ZXing.BarcodeFormat.QR_CODE));
+            Assert.True(SpinWait.SpinUntil(() => DataService.GetQrHistoryItems().Any(i => i.Content == "twice"), 5000));
+            scaner.OnScanResult(new ZXing.Result("twice", null, null, ZXing.BarcodeFormat.QR_CODE));
+            Thread.Sleep(300);
+            Assert.Single(DataService.GetQrHistoryItems(), i => i.Content == "twice");
+            skip.IsToggled = false;
+            scaner.Navigation.PopToRootAsync();
+        }
+    }
+}
