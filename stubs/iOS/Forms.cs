@@ -4,17 +4,19 @@
  * thread, timers run on the thread pool, system resources are empty, and every page counts as
  * shown. There is no screen: the alerts, prompts and action sheets that pages show are recorded
  * in Forms.Dialogs and answered with AlertAnswer, PromptAnswer and ActionSheetAnswer (by default
- * as a user who cancels).
+ * as a user who cancels). FormsApplicationDelegate loads the app the same way, and the renderer
+ * and effect base classes hold the element they are given.
  */
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms.Internals;
 
-namespace Xamarin.Forms.Platform.iOS
+namespace Xamarin.Forms
 {
     public static class Forms
     {
@@ -106,5 +108,84 @@ namespace Xamarin.Forms.Platform.iOS
             protected override void EnableTimer() => timer = new Timer(_ => SendSignals(), null, 0, 16);
             protected override void DisableTimer() => timer?.Dispose();
         }
+    }
+}
+
+namespace Xamarin.Forms
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public class ExportRendererAttribute : HandlerAttribute
+    {
+        public ExportRendererAttribute(Type handler, Type target) : base(handler, target) { }
+    }
+}
+
+namespace Xamarin.Forms.Platform.iOS
+{
+    using UIKit;
+
+    public class FormsApplicationDelegate : UIApplicationDelegate
+    {
+        /// <summary>Shows the app's main page: its pages count as shown and the current one appears.</summary>
+        protected void LoadApplication(Application application)
+        {
+            Forms.Show(application);
+            application.MainPage.SendAppearing();
+            Console.WriteLine($"root page: {application.MainPage.GetType().FullName} ({string.Join(", ", ((application.MainPage as TabbedPage)?.Children ?? new System.Collections.ObjectModel.ObservableCollection<Page>()).Select(p => p.Title))})");
+            var picture = Environment.GetEnvironmentVariable("QRSCANER_CAMERA");
+            if (!string.IsNullOrEmpty(picture))
+                Camera.Show(application, picture);
+        }
+    }
+
+    /// <summary>
+    /// The device camera: it shows a picture file to every scanner view on screen, as a camera
+    /// pointed at it would.
+    /// </summary>
+    public static class Camera
+    {
+        public static void Show(Application application, string picturePath)
+        {
+            using var decoded = SkiaSharp.SKBitmap.Decode(picturePath);
+            using var bitmap = decoded.Copy(SkiaSharp.SKColorType.Bgra8888);
+            var frame = new ZXing.RGBLuminanceSource(bitmap.Bytes, bitmap.Width, bitmap.Height, ZXing.RGBLuminanceSource.BitmapFormat.BGRA32);
+            foreach (var scanner in Find<ZXing.Net.Mobile.Forms.ZXingScannerView>(application.MainPage).ToList())
+                Console.WriteLine($"camera: {scanner.Feed(frame)?.Text ?? "no code"}");
+            Page shown = application.MainPage;
+            while (shown is IPageContainer<Page> container && container.CurrentPage != null)
+                shown = container.CurrentPage;
+            Console.WriteLine($"shown page: {shown.GetType().FullName}");
+        }
+
+        static IEnumerable<T> Find<T>(Element element) where T : Element =>
+            (element is T found ? new[] { found } : Enumerable.Empty<T>())
+                .Concat(((IElementController)element).LogicalChildren.SelectMany(Find<T>));
+    }
+
+    public class ViewRenderer<TView, TNativeView> : UIView where TView : View where TNativeView : UIView
+    {
+        public TView Element { get; private set; }
+        public TNativeView Control { get; private set; }
+
+        public void SetElement(TView element)
+        {
+            var old = Element;
+            Element = element;
+            element.PropertyChanged += OnElementPropertyChanged;
+            OnElementChanged(new ElementChangedEventArgs<TView>(old, element));
+        }
+
+        protected void SetNativeControl(TNativeView control) { Control = control; AddSubview(control); }
+        protected virtual void OnElementChanged(ElementChangedEventArgs<TView> e) { }
+        protected virtual void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) { }
+    }
+
+    public abstract class PlatformEffect : PlatformEffect<UIView, UIView> { }
+
+    public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
+    {
+        public ElementChangedEventArgs(TElement oldElement, TElement newElement) { OldElement = oldElement; NewElement = newElement; }
+        public TElement OldElement { get; }
+        public TElement NewElement { get; }
     }
 }

@@ -51,8 +51,9 @@ namespace QRScaner.Tests
 
             var saved = Path.Combine(CrossMedia.Current.GalleryPath, "Text");
             if (File.Exists(saved)) File.Delete(saved);
+            var shown = Forms.Dialogs.Count;
             code.SaveGalleryCommand.Execute(null);
-            Assert.True(SpinWait.SpinUntil(() => File.Exists(saved), 5000));
+            Assert.True(SpinWait.SpinUntil(() => Forms.Dialogs.Skip(shown).Any(d => d.Contains("saved to gallery")), 5000));
             Assert.Equal("hello", DecodePng(File.ReadAllBytes(saved)));
         }
 

@@ -8,7 +8,7 @@ using QRScaner.Services.DataService.DbModels;
 using QRScaner.ViewModels;
 using QRScaner.Views;
 using Xamarin.Essentials;
-using Xamarin.Forms.Platform.iOS;
+using Xamarin.Forms;
 using Xunit;
 
 namespace QRScaner.Tests

@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using QRScaner;
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.iOS;
 using ZXing;
 using ZXing.Common;
 
@@ -11,7 +10,7 @@ using ZXing.Common;
 
 namespace QRScaner.Tests
 {
-    /// <summary>One running App on the platform stand-in, with its data in a fresh folder.</summary>
+    /// <summary>The app started from its iOS head on the platform stand-ins, with its data in a fresh folder.</summary>
     static class TestApp
     {
         static App app;
@@ -22,10 +21,8 @@ namespace QRScaner.Tests
                 return app;
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qrscaner-tests-" + Guid.NewGuid())).FullName);
             Environment.SetEnvironmentVariable("HOME", Environment.GetEnvironmentVariable("XDG_DATA_HOME"));
-            Forms.Init();
-            app = new App();
-            Forms.Show(app);
-            return app;
+            UIKit.UIApplication.Start(typeof(QRScaner.iOS.AppDelegate).Name);
+            return app = (App)Application.Current;
         }
 
         public static T Tab<T>() where T : Page =>

@@ -7,7 +7,6 @@ using QRScaner.ViewModels;
 using QRScaner.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.iOS;
 using Xunit;
 
 namespace QRScaner.Tests

@@ -12,7 +12,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 
 [assembly: ResolutionGroupName(nameof(CompanyEffects))]
-[assembly: ExportEffect(typeof(TintImageEffect), nameof(TintImageEffect))]
+[assembly: ExportEffect(typeof(QRScaner.iOS.Effects.TintImageEffect), nameof(QRScaner.iOS.Effects.TintImageEffect))]
 namespace QRScaner.iOS.Effects;
 
 

@@ -11,6 +11,7 @@ using System.Linq;
 using Firebase.Analytics;
 using Foundation;
 using QRScaner.Common;
+using QRScaner.Common.Constant;
 using QRScaner.Controls;
 using QRScaner.iOS.Renderers;
 using QRScaner.Services;
@@ -63,12 +64,12 @@ public partial class CASAdService : ICasAds
     {
         public override void DidCompletedAd()
         {
-            OnCompleteAd?.Invoke(this, EventArgs.Empty);
+            OnCompleteAd?.Invoke();
         }
 
         public override void DidClosedAd()
         {
-            OnClosedAd?.Invoke(this, EventArgs.Empty);
+            OnClosedAd?.Invoke();
         }
 
         public event CloseAdEventHandler OnClosedAd;

@@ -3,6 +3,7 @@
  * console only, so the caller gets no result and no error back.
  */
 using System;
+using System.Threading.Tasks;
 using Foundation;
 using Photos;
 using QRScaner.Services;
@@ -12,6 +13,14 @@ namespace QRScaner.iOS.Services;
 
 public class MediaService : IMediaService
 {
+    public Task SaveImageFromByte(byte[] imageByte, string fileName)
+    {
+        var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), fileName);
+        System.IO.File.WriteAllBytes(path, imageByte);
+        SaveImege(path);
+        return Task.CompletedTask;
+    }
+
     public void SaveImege(string path)
     {
         var image = new UIImage(path);

@@ -14,7 +14,7 @@ namespace QRScaner.iOS.Services;
 
 public class PermissionService : IPermissionService
 {
-    public async Task<bool> RequestAsync()
+    public async Task<bool> RequestPermission()
     {
         if (AVCaptureDevice.GetAuthorizationStatus(AVAuthorizationMediaType.Video) is AVAuthorizationStatus.Authorized)
             return true;

@@ -4,6 +4,7 @@
  * default to the JSON of AppSettings.Instance.SearchUrls.
  */
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Firebase.RemoteConfig;
 using Foundation;
@@ -27,6 +28,15 @@ public class RemoteConfigService : IRemoteConfigService
     {
         return default;
     }
+
+    public Task FetchAndActivateAsync() => OnCompleteSettings();
+
+    /// <summary>The value under the key, as the active config or its defaults hold it.</summary>
+    public string GetString(string key) =>
+        _config.Defaults.Items.FirstOrDefault(i => i.Key.ToString() == key).Value?.ToString();
+
+    public Task<TInput> GetAsync<TInput>(string key) =>
+        Task.FromResult(GetString(key) is string json ? JsonConvert.DeserializeObject<TInput>(json) : default);
 
     private void InitDefaut()
     {
