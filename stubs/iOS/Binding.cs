@@ -73,6 +73,18 @@ namespace ObjCRuntime
         public string LibraryName { get; }
     }
 
+    public interface INativeObject
+    {
+        IntPtr Handle { get; }
+    }
+
+    /// <summary>Base of the generated wrappers of native protocol objects.</summary>
+    public abstract class BaseWrapper : Foundation.NSObject, INativeObject, IDisposable
+    {
+        public IntPtr Handle { get; protected set; }
+        public void Dispose() => Handle = IntPtr.Zero;
+    }
+
     /// <summary>A native block: its invoke pointer and the delegate made from it.</summary>
     public unsafe struct BlockLiteral
     {
@@ -101,6 +113,7 @@ namespace Foundation
     public class NSArray<T> : NSObject where T : class { }
     public class NSArray : NSObject { }
     public class NSSet : NSObject { }
+    public class NSCoder : NSObject { }
 }
 
 namespace System
@@ -109,6 +122,11 @@ namespace System
     /// <summary>The native integer of the old iOS platform, as the definitions name it.</summary>
     public struct nint { }
 #pragma warning restore CS8981
+}
+
+namespace CoreGraphics
+{
+    public struct CGPoint { public double X { get; set; } public double Y { get; set; } }
 }
 
 namespace CallKit { public class CXCall { } }
