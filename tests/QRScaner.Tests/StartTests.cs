@@ -32,5 +32,21 @@ namespace QRScaner.Tests
             Assert.True(System.Threading.SpinWait.SpinUntil(() => DataService.GetQrHistoryItems().Any(i => i.Content == "tel:+4912345"), 5000));
             scaner.Navigation.PopToRootAsync();
         }
+
+        [Fact]
+        public void EveryPageOpensWithItsResources()
+        {
+            TestApp.Start();
+            Page[] pages =
+            {
+                new History(), new Settings(), new CodeByCountryPage(), new Views.CreateCodes.CreateQRPage(),
+                new Views.CreateCodes.CreateBarcodePage(), new Views.CreateCodes.CreateDatamatrixPage(), new Views.CreateCodes.CreatePDF417Page(),
+                new FavouritesPage(), new RemoveAdsPage(), new FeedbackPage(), new Popup.ScanSetting(),
+                new PreviewCodePage(new Services.DataService.DbModels.HistoryModel { Content = "x" }),
+            };
+            foreach (var text in new[] { "WIFI:S:a;;", "BIZCARD:N:a;;", "sms:1:a", "just text" })
+                Assert.NotNull(new ScannedDataPage(new ZXing.Result(text, null, null, ZXing.BarcodeFormat.QR_CODE)).Content);
+            Assert.All(pages.Cast<ContentPage>(), page => Assert.NotNull(page.Content));
+        }
     }
 }
