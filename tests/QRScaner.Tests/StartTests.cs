@@ -48,5 +48,21 @@ namespace QRScaner.Tests
                 Assert.NotNull(new ScannedDataPage(new ZXing.Result(text, null, null, ZXing.BarcodeFormat.QR_CODE)).Content);
             Assert.All(pages.Cast<ContentPage>(), page => Assert.NotNull(page.Content));
         }
+
+        [Fact]
+        public void IosImageHelperRendersSavesAndReadsCodes()
+        {
+            TestApp.Start();
+            var images = DependencyService.Get<IImageHelper>();
+            Assert.Contains("<svg", images.GetSvgImage("svg code", ZXing.BarcodeFormat.QR_CODE, 100, 100));
+
+            var file = images.SaveImageToTempFile("file code", ZXing.BarcodeFormat.QR_CODE, 200, 200);
+            Assert.Equal("file code", new BarcodeDecoding().Decode(images.GetBinaryBitmap(file)).Text);
+            Assert.Null(new BarcodeDecoding().Decode(images.GetBinaryBitmap(new byte[] { 1, 2, 3 })));
+
+            UIKit.Device.Log.Clear();
+            images.SaveImageToAlbum("album code", ZXing.BarcodeFormat.CODE_128, 300, 100).Wait();
+            Assert.Contains(UIKit.Device.Log, entry => entry.StartsWith("photo saved: code_"));
+        }
     }
 }

@@ -40,7 +40,7 @@ public class ImageHelper : IImageHelper
     public string GetSvgImage(string codeText, BarcodeFormat format, int width, int height) =>
         new BarcodeWriterSvg { Format = format, Options = new EncodingOptions { Width = width, Height = height } }.Write(codeText).Content;
 
-    public BinaryBitmap GetBinaryBitmap(byte[] image) => ToBinaryBitmap(SKBitmap.Decode(image));
+    public BinaryBitmap GetBinaryBitmap(byte[] image) => ToBinaryBitmap(SKBitmap.Decode(new MemoryStream(image)));
 
     public BinaryBitmap GetBinaryBitmap(string filePath) => ToBinaryBitmap(SKBitmap.Decode(filePath));
 
