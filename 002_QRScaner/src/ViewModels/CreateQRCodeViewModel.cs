@@ -60,7 +60,6 @@ namespace QRScaner.ViewModels
         public CreateQRCodeViewModel(QrMode mode = QrMode.Text)
         {
             _fileName = mode.ToString();
-            Mode = mode;
             SaveHistoryCommand = new Command(OnSaveHistory);
             SaveGalleryCommand = new Command(OnSaveGallery);
         }
