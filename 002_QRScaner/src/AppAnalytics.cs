@@ -54,8 +54,6 @@ namespace QRScaner
     {
         /// <summary>Raised with the number of ads still to show once the remove-ads state changes.</summary>
         public static event Action<int> UpdateRemoveAds;
-
-        public static void OnUpdateRemoveAds(int count) => UpdateRemoveAds?.Invoke(count);
     }
 
     /// <summary>The first-launch notification that points at the other apps.</summary>

@@ -20,18 +20,11 @@ namespace Xamarin.Essentials
         static T Read<T>(string key, T defaultValue) { lock (values) return values.TryGetValue(key, out var v) && v is T t ? t : defaultValue; }
         static void Write(string key, object value) { lock (values) values[key] = value; }
 
-        public static void Clear() { lock (values) values.Clear(); }
-        public static string Get(string key, string defaultValue) => Read(key, defaultValue);
         public static bool Get(string key, bool defaultValue) => Read(key, defaultValue);
         public static int Get(string key, int defaultValue) => Read(key, defaultValue);
-        public static long Get(string key, long defaultValue) => Read(key, defaultValue);
-        public static double Get(string key, double defaultValue) => Read(key, defaultValue);
         public static DateTime Get(string key, DateTime defaultValue) => Read(key, defaultValue);
-        public static void Set(string key, string value) => Write(key, value);
         public static void Set(string key, bool value) => Write(key, value);
         public static void Set(string key, int value) => Write(key, value);
-        public static void Set(string key, long value) => Write(key, value);
-        public static void Set(string key, double value) => Write(key, value);
         public static void Set(string key, DateTime value) => Write(key, value);
     }
 

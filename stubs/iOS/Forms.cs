@@ -4,8 +4,8 @@
  * thread, timers run on the thread pool, system resources are empty, and every page counts as
  * shown. There is no screen: the alerts, prompts and action sheets that pages show are recorded
  * in Forms.Dialogs and answered with AlertAnswer, PromptAnswer and ActionSheetAnswer (by default
- * as a user who cancels). FormsApplicationDelegate loads the app the same way, and the renderer
- * and effect base classes hold the element they are given.
+ * as a user who cancels). FormsApplicationDelegate loads the app the same way; the renderer and
+ * effect bases are what the head's renderer and effect derive from (no renderer is created).
  */
 using System;
 using System.Collections.Generic;
@@ -166,14 +166,6 @@ namespace Xamarin.Forms.Platform.iOS
     {
         public TView Element { get; private set; }
         public TNativeView Control { get; private set; }
-
-        public void SetElement(TView element)
-        {
-            var old = Element;
-            Element = element;
-            element.PropertyChanged += OnElementPropertyChanged;
-            OnElementChanged(new ElementChangedEventArgs<TView>(old, element));
-        }
 
         protected void SetNativeControl(TNativeView control) { Control = control; AddSubview(control); }
         protected virtual void OnElementChanged(ElementChangedEventArgs<TView> e) { }

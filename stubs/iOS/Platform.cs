@@ -44,7 +44,6 @@ namespace Foundation
 
     public class NSError : NSObject
     {
-        public NSError(string domain, long code, string description) { Domain = domain; Code = code; LocalizedDescription = LocalizedFailureReason = description; }
         public string Domain { get; }
         public long Code { get; }
         public string LocalizedDescription { get; }
@@ -101,9 +100,6 @@ namespace UIKit
         public UIWindow KeyWindow { get; } = new UIWindow { IsKeyWindow = true };
         public IEnumerable<UIScene> ConnectedScenes => new UIScene[] { new UIWindowScene(KeyWindow) };
 
-        /// <summary>Raised once the delegate has launched and activated the app.</summary>
-        public static event Action<UIApplication> Launched;
-
         /// <summary>
         /// Creates the delegate registered under the name, launches and activates it, then runs
         /// until standard input ends or reads "quit", and terminates it.
@@ -127,7 +123,6 @@ namespace UIKit
             app.Delegate.FinishedLaunching(app, new NSDictionary());
             app.ApplicationState = UIApplicationState.Active;
             app.Delegate.OnActivated(app);
-            Launched?.Invoke(app);
             return app;
         }
     }

@@ -82,11 +82,8 @@ namespace Xamarin.CAS.iOS
     public class CASAd
     {
         public bool IsLoaded { get; set; } = true;
-        public int Shown { get; private set; }
-
         public void Present(CASCallback callback = null)
         {
-            Shown++;
             UIKit.Device.Log.Add("ad shown");
             callback?.DidCompletedAd();
             callback?.DidClosedAd();
