@@ -1,8 +1,8 @@
 /*
  * Starts the application by loading the XAML resources, activating the Adapty SDK with the key
- * from Consts, showing the tabbed home page and subscribing to system theme changes. The theme
- * handlers and the start, sleep and resume overrides have empty bodies, so none of those events
- * changes anything.
+ * from Consts, showing the home page (a Shell of tabs) and subscribing to system theme changes.
+ * At the start the welcome screens are shown until they have once been closed. The theme handlers
+ * and the sleep and resume overrides have empty bodies, so none of those events changes anything.
  */
 using Adapty;
 using QRScaner.Services;
@@ -42,7 +42,9 @@ namespace QRScaner
 
         protected override void OnStart()
         {
-
+            // The welcome screens show at each start until they are once closed.
+            if (!Xamarin.Essentials.Preferences.Get("IsWelcomeEnd", false) && ApplicationConfigurator.Current.WelcomeContent.IsEnable)
+                MainPage.Navigation.PushModalAsync(new Views.WelcomePage());
         }
 
         protected override void OnSleep()

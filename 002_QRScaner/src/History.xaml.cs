@@ -1,6 +1,6 @@
 /*
- * Code-behind for the history page that loads its XAML and lets other code reload the list through
- * the view model's refresh command.
+ * Code-behind for the history page that loads its XAML and reloads the list through the view
+ * model's refresh command each time the page appears.
  */
 using System;
 using Plugin.SimpleAudioPlayer;
@@ -31,6 +31,7 @@ namespace QRScaner
 
         protected override void OnAppearing()
         {
+            UpdateHistory();
         }
 
         async void BtnCopy_Clicked(object sender, EventArgs e)

@@ -1,7 +1,8 @@
 /*
- * Code-behind of the tabbed root page, whose constructor loads the tabs defined in XAML.
+ * Code-behind of the root page, a Shell whose constructor loads the tabs defined in XAML.
  */
 using System;
+using System.Linq;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PancakeView;
@@ -10,7 +11,7 @@ using ZXing;
 
 namespace QRScaner
 {
-    public partial class MainPage : TabbedPage
+    public partial class MainPage : Shell
     {
         public static MainPage Instance { get; private set; }
 
@@ -21,9 +22,12 @@ namespace QRScaner
             Instance = this;
         }
 
-        /// <summary>A tools button opens the page whose type it carries.</summary>
-        private void OnOpenTool(object sender, EventArgs e) =>
-            CurrentPage.Navigation.PushAsync((Page)Activator.CreateInstance((Type)((Button)sender).CommandParameter));
+        /// <summary>A tools button opens the page whose type it carries, built with its constructor's defaults.</summary>
+        private void OnOpenTool(object sender, EventArgs e)
+        {
+            var constructor = ((Type)((Button)sender).CommandParameter).GetConstructors()[0];
+            CurrentPage.Navigation.PushAsync((Page)constructor.Invoke(constructor.GetParameters().Select(p => p.DefaultValue).ToArray()));
+        }
 
         protected override void OnAppearing()
         {

@@ -47,7 +47,7 @@ namespace QRScaner
         /// </summary>
         private void ResultClose(Result result)
         {
-            if (Navigation.NavigationStack.LastOrDefault() != this || Navigation.ModalStack.Count > 0)
+            if (MainPage.Instance.CurrentPage != this || Navigation.ModalStack.Count > 0)
                 return;
             ScanResult = ShowResult;
             ShowResult(result);

@@ -5,7 +5,8 @@
  * shown. There is no screen: the alerts, prompts and action sheets that pages show are recorded
  * in Forms.Dialogs and answered with AlertAnswer, PromptAnswer and ActionSheetAnswer (by default
  * as a user who cancels). FormsApplicationDelegate loads the app the same way; the renderer and
- * effect bases are what the head's renderer and effect derive from (no renderer is created).
+ * effect bases are what the head's renderer and effect derive from. A view on a shown page gets
+ * the renderer that ExportRenderer registers for its type, as the platform would create it.
  */
 using System;
 using System.Collections.Generic;
@@ -35,6 +36,7 @@ namespace Xamarin.Forms
             if (IsInitialized)
                 return;
             Device.PlatformServices = new PlatformServices();
+            Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             MessagingCenter.Subscribe<Page, AlertArguments>(owner, "Xamarin.SendAlert", (page, alert) =>
             {
@@ -54,19 +56,35 @@ namespace Xamarin.Forms
             IsInitialized = true;
         }
 
-        /// <summary>Marks the app's pages, and each page added later, as shown, as the renderers would.</summary>
+        /// <summary>The renderers made for shown elements, kept as long as their element.</summary>
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, Platform.iOS.IVisualElementRenderer> renderers =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, Platform.iOS.IVisualElementRenderer>();
+
+        /// <summary>Shows the app's elements, and each element added later, as the renderers would.</summary>
         public static void Show(Application application)
         {
-            application.DescendantAdded += (s, e) => { if (e.Element is Page added) added.IsPlatformEnabled = true; };
-            Show(application.MainPage);
+            application.DescendantAdded += (s, e) => Show(e.Element);
+            foreach (var element in OnScreen(application.MainPage).ToList())
+                Show(element);
         }
 
-        static void Show(Page page)
+        /// <summary>The element and all it holds; a Shell section holds the page of each of its contents.</summary>
+        public static IEnumerable<Element> OnScreen(Element element) =>
+            new[] { element }.Concat((element is ShellSection section
+                ? section.Items.Select(content => (Element)((IShellContentController)content).GetOrCreateContent())
+                : ((IElementController)element).LogicalChildren).SelectMany(OnScreen));
+
+        /// <summary>Pages and views count as shown; a view gets the renderer registered for its type.</summary>
+        static void Show(Element element)
         {
-            page.IsPlatformEnabled = true;
-            foreach (var child in page.LogicalChildren)
-                if (child is Page inner)
-                    Show(inner);
+            if (!(element is VisualElement visual))
+                return;
+            visual.IsPlatformEnabled = true;
+            if (!renderers.TryGetValue(visual, out _) && Registrar.Registered.GetHandlerForObject<Platform.iOS.IVisualElementRenderer>(visual) is Platform.iOS.IVisualElementRenderer renderer)
+            {
+                renderers.Add(visual, renderer);
+                renderer.SetElement(visual);
+            }
         }
 
         class SystemResourcesProvider : ISystemResourcesProvider
@@ -126,12 +144,13 @@ namespace Xamarin.Forms.Platform.iOS
 
     public class FormsApplicationDelegate : UIApplicationDelegate
     {
-        /// <summary>Shows the app's main page: its pages count as shown and the current one appears.</summary>
+        /// <summary>Shows the app's main page: its pages count as shown, the current one appears and the app starts.</summary>
         protected void LoadApplication(Application application)
         {
             Forms.Show(application);
             application.MainPage.SendAppearing();
-            Console.WriteLine($"root page: {application.MainPage.GetType().FullName} ({string.Join(", ", ((application.MainPage as TabbedPage)?.Children ?? new System.Collections.ObjectModel.ObservableCollection<Page>()).Select(p => p.Title))})");
+            application.SendStart();
+            Console.WriteLine($"root page: {application.MainPage.GetType().FullName} ({string.Join(", ", ((application.MainPage as Shell)?.Items.SelectMany(i => i.Items) ?? Enumerable.Empty<ShellSection>()).Select(p => p.Title))})");
             var picture = Environment.GetEnvironmentVariable("QRSCANER_CAMERA");
             if (!string.IsNullOrEmpty(picture))
                 Camera.Show(application, picture);
@@ -149,23 +168,31 @@ namespace Xamarin.Forms.Platform.iOS
             using var decoded = SkiaSharp.SKBitmap.Decode(picturePath);
             using var bitmap = decoded.Copy(SkiaSharp.SKColorType.Bgra8888);
             var frame = new ZXing.RGBLuminanceSource(bitmap.Bytes, bitmap.Width, bitmap.Height, ZXing.RGBLuminanceSource.BitmapFormat.BGRA32);
-            foreach (var scanner in Find<ZXing.Net.Mobile.Forms.ZXingScannerView>(application.MainPage).ToList())
+            foreach (var scanner in Forms.OnScreen(application.MainPage).OfType<ZXing.Net.Mobile.Forms.ZXingScannerView>().ToList())
                 Console.WriteLine($"camera: {scanner.Feed(frame)?.Text ?? "no code"}");
             Page shown = application.MainPage;
             while (shown is IPageContainer<Page> container && container.CurrentPage != null)
                 shown = container.CurrentPage;
             Console.WriteLine($"shown page: {shown.GetType().FullName}");
         }
-
-        static IEnumerable<T> Find<T>(Element element) where T : Element =>
-            (element is T found ? new[] { found } : Enumerable.Empty<T>())
-                .Concat(((IElementController)element).LogicalChildren.SelectMany(Find<T>));
     }
 
-    public class ViewRenderer<TView, TNativeView> : UIView where TView : View where TNativeView : UIView
+    public interface IVisualElementRenderer : IRegisterable
+    {
+        void SetElement(VisualElement element);
+    }
+
+    public class ViewRenderer<TView, TNativeView> : UIView, IVisualElementRenderer where TView : View where TNativeView : UIView
     {
         public TView Element { get; private set; }
         public TNativeView Control { get; private set; }
+
+        public void SetElement(VisualElement element)
+        {
+            var old = Element;
+            Element = (TView)element;
+            OnElementChanged(new ElementChangedEventArgs<TView>(old, Element));
+        }
 
         protected void SetNativeControl(TNativeView control) { Control = control; AddSubview(control); }
         protected virtual void OnElementChanged(ElementChangedEventArgs<TView> e) { }

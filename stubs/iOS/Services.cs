@@ -3,7 +3,7 @@
  * AppMetrica (YandexMetrica) and the CAS ads SDK (Xamarin.CAS.iOS). The analytics ones record
  * each event in Events; remote config has no server, so a fetch fails and the defaults apply;
  * the ads one has an interstitial ready once the SDK is built, and showing it records the show
- * and completes and closes it. Called members only.
+ * and completes and closes it; a banner view is recorded in Device.Log. Called members only.
  */
 using System;
 using System.Collections.Generic;
@@ -110,8 +110,10 @@ namespace Xamarin.CAS.iOS
         public virtual UIViewController ViewControllerForPresentingAppReturnAd => null;
     }
 
+    /// <summary>A banner: recorded in the device log when it is made.</summary>
     public class CASBannerView : UIView
     {
+        public CASBannerView() => UIKit.Device.Log.Add("banner view");
         public CASBannerSize AdSize { get; set; }
     }
 }

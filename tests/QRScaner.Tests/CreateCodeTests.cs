@@ -36,16 +36,30 @@ namespace QRScaner.Tests
             return new MultiFormatReader().decode(new BinaryBitmap(new HybridBinarizer(source)))?.Text;
         }
 
+        /// <summary>Opens the My codes tab and taps its button for the page type; gives the page it opens.</summary>
+        static T OpenFromMyCodes<T>() where T : Page
+        {
+            var tabs = ((Shell)TestApp.Start().MainPage).CurrentItem;
+            tabs.CurrentItem = tabs.Items[2];
+            var tools = (ContentPage)tabs.CurrentItem.CurrentItem.Content;
+            ((IButtonController)((StackLayout)tools.Content).Children.OfType<Button>().Single(b => (System.Type)b.CommandParameter == typeof(T))).SendClicked();
+            return Assert.IsType<T>(MainPage.Instance.CurrentPage);
+        }
+
+        /// <summary>The picture the preview shows, if any.</summary>
+        static Stream Preview(Page page) =>
+            ((StreamImageSource)page.FindByName<Image>("View_QRCode").Source).Stream(CancellationToken.None).Result;
+
         [Fact]
         public void TypedTextBecomesAQrCodeSavedToHistoryAndGallery()
         {
-            TestApp.Start();
-            var page = new CreateQRPage();
+            var page = OpenFromMyCodes<CreateQRPage>();
             var code = (CreateQRCodeViewModel)page.BindingContext;
-            page.FindByName<Entry>("ContentEntry").Text = "hello";
+            var entry = page.FindByName<Entry>("ContentEntry");
+            entry.Text = "hello";
 
             Assert.Equal("hello", code.ScannedText);
-            Assert.NotNull(page.FindByName<Image>("View_QRCode").Source);
+            Assert.NotNull(Preview(page));
             code.SaveHistoryCommand.Execute(null);
             Assert.Contains(DataService.GetQrHistoryItems(), i => i.Content == "hello" && i.CodeFormat == (int)BarcodeFormat.QR_CODE);
 
@@ -55,6 +69,12 @@ namespace QRScaner.Tests
             code.SaveGalleryCommand.Execute(null);
             Assert.True(SpinWait.SpinUntil(() => Forms.Dialogs.Skip(shown).Any(d => d.Contains("saved to gallery")), 5000));
             Assert.Equal("hello", DecodePng(File.ReadAllBytes(saved)));
+
+            // A cleared field shows no code.
+            entry.Text = "";
+            Assert.Equal("", code.ScannedText);
+            Assert.Null(Preview(page));
+            page.Navigation.PopAsync();
         }
 
         [Fact]
@@ -75,6 +95,16 @@ namespace QRScaner.Tests
             entry.Text = new string('1', 18);
             Assert.Equal(new string('1', 18), model.ScannedText);
             Assert.Equal(BarcodeFormat.CODE_128, model.CodeFormat);
+
+            // PDF417 takes digits: a letter typed first leaves an empty field and no code.
+            var pdf = OpenFromMyCodes<CreatePDF417Page>();
+            var pdfEntry = pdf.FindByName<Entry>("ContentEntry");
+            pdfEntry.Text = "x";
+            Assert.Equal("", pdfEntry.Text);
+            pdfEntry.Text = "12";
+            pdfEntry.Text = "";
+            Assert.Null(Preview(pdf));
+            pdf.Navigation.PopAsync();
         }
     }
 }

@@ -30,16 +30,22 @@ namespace QRScaner.Tests
             var old = Add("Apple pie", 3);
             Add("apple juice", 1);
             Add("Banana", 2);
-            var history = new HistoryViewModel();
+            TestApp.Tab<Scaner>();
+            var page = TestApp.Tab<QRScaner.History>();
+            var history = (HistoryViewModel)page.BindingContext;
+            Assert.Equal(new[] { "apple juice", "Banana", "Apple pie" }, history.HistoryItems.Select(i => i.Content));
 
-            history.LoadHistoryCommand.Execute("APPLE");
+            var search = ((StackLayout)page.Content).Children.OfType<SearchBar>().Single();
+            search.Text = "APPLE";
+            ((ISearchBarController)search).OnSearchButtonPressed();
             Assert.Equal(new[] { "apple juice", "Apple pie" }, history.HistoryItems.Select(i => i.Content));
             Preferences.Set("HistorySortOption", 0);
-            history.LoadHistoryCommand.Execute(null);
+            search.Text = "";
+            ((ISearchBarController)search).OnSearchButtonPressed();
             Assert.Equal(new[] { "Apple pie", "Banana", "apple juice" }, history.HistoryItems.Select(i => i.Content));
 
             Forms.PromptAnswer = "scans";
-            history.ExportCommand.Execute(null);
+            ((IMenuItemController)page.ToolbarItems[0]).Activate();
             var csv = Path.Combine(FileHelper.MyDocumentsPath, "scans.csv");
             Assert.True(SpinWait.SpinUntil(() => File.Exists(csv) && File.ReadAllLines(csv).Length == 4, 5000));
             Assert.EndsWith(",\"QR_CODE\",\"Banana\"", File.ReadAllLines(csv)[2]);
@@ -47,11 +53,13 @@ namespace QRScaner.Tests
             history.RemoveCommand.Execute(history.HistoryItems[0]);
             Assert.DoesNotContain(DataService.GetQrHistoryItems(), i => i.Id == old.Id);
             Forms.AlertAnswer = false;
-            history.ClearCommand.Execute(null);
+            ((IMenuItemController)page.ToolbarItems[1]).Activate();
             Assert.Equal(2, DataService.GetQrHistoryItems().Count);
             Forms.AlertAnswer = true;
-            history.ClearCommand.Execute(null);
+            ((IMenuItemController)page.ToolbarItems[1]).Activate();
             Assert.Empty(DataService.GetQrHistoryItems());
+            Assert.Empty(history.HistoryItems);
+            Forms.AlertAnswer = false;
             Preferences.Set("HistorySortOption", 1);
         }
 

@@ -25,7 +25,14 @@ namespace QRScaner.Tests
             Assert.Equal(beeps + 1, Plugin.SimpleAudioPlayer.CrossSimpleAudioPlayer.PlayCount);
             Assert.Contains("system sound: 1519", UIKit.Device.Log);
             Assert.True(SpinWait.SpinUntil(() => DataService.GetQrHistoryItems().Any(i => i.Content.StartsWith("WIFI:S:Home")), 5000));
-            scaner.Navigation.PopAsync();
+
+            // "Save to history" keeps the code once more and returns to the scanner, with no error shown.
+            var shown = Forms.Dialogs.Count;
+            var save = ((StackLayout)((ScrollView)result.Content).Content).Children.OfType<Button>().Single(b => b.Text == Resx.AppResources.Save_to_history);
+            ((IButtonController)save).SendClicked();
+            Assert.True(SpinWait.SpinUntil(() => MainPage.Instance.CurrentPage == scaner, 5000));
+            Assert.True(SpinWait.SpinUntil(() => DataService.GetQrHistoryItems().Count(i => i.Content.StartsWith("WIFI:S:Home")) == 2, 5000));
+            Assert.Equal(shown, Forms.Dialogs.Count);
         }
 
         [Fact]

@@ -21,12 +21,21 @@ namespace QRScaner.Tests
             Assert.NotNull(DependencyService.Get<IAdService>());
             Assert.NotNull(DependencyService.Get<IImageHelper>());
             Assert.True(DependencyService.Get<IAdService>().IsInterstisialLoaded());
+            Assert.Contains("banner view", TestApp.StartLog);
 
+            // The welcome screens were shown over the tabs, the review asked for, and they show once.
+            Assert.IsType<WelcomePage>(TestApp.Welcome);
+            Assert.Equal(new[] { Resx.AppResources.WelcomePageTitle1, Resx.AppResources.WelcomePageTitle2, Resx.AppResources.WelcomePageTitle3, Resx.AppResources.WelcomePageTitle4 }, TestApp.WelcomeTitles);
+            Assert.Equal(1, Plugin.StoreReview.CrossStoreReview.Current.ReviewRequests);
+            Assert.Empty(app.MainPage.Navigation.ModalStack);
+            app.SendStart();
+            Assert.Empty(app.MainPage.Navigation.ModalStack);
+
+            var scaner = TestApp.Tab<Scaner>();
             var picture = Path.Combine(Path.GetTempPath(), "qrscaner-camera.png");
             File.WriteAllBytes(picture, CodeCreatorPageViewModel.GetPngBytes(new ZXing.MultiFormatWriter().encode("tel:+4912345", ZXing.BarcodeFormat.QR_CODE, 200, 200)));
             Xamarin.Forms.Platform.iOS.Camera.Show(app, picture);
 
-            var scaner = TestApp.Tab<Scaner>();
             var result = Assert.IsType<ScannedDataPage>(scaner.Navigation.NavigationStack.Last());
             Assert.Equal(ScanCodeViewType.Phone, result.ViewModel.ViewType);
             Assert.True(System.Threading.SpinWait.SpinUntil(() => DataService.GetQrHistoryItems().Any(i => i.Content == "tel:+4912345"), 5000));

@@ -33,6 +33,23 @@ namespace QRScaner.Tests
         }
 
         [Fact]
+        public void PrivacyPolicyAndSurveyOpenTheirLinks()
+        {
+            var settings = TestApp.Tab<Settings>();
+            var terms = ((StackLayout)((ScrollView)settings.Content).Content).Children.OfType<Button>().Single(b => b.Text == Resx.AppResources.SettingsTermsOfuse);
+            Forms.ActionSheetAnswer = Resx.AppResources.PrivacyPolicy;
+            ((IButtonController)terms).SendClicked();
+            Forms.ActionSheetAnswer = null;
+            Assert.True(SpinWait.SpinUntil(() => Requests.Made.Contains("open: " + Resx.AppResources.PrivacyPolicyLink), 5000));
+
+            var feedback = new Views.ExtPages.FeedbackPage();
+            settings.Navigation.PushAsync(feedback);
+            ((IButtonController)((StackLayout)feedback.Content).Children.OfType<Button>().First(b => b.Text == Resx.AppResources.OK)).SendClicked();
+            Assert.True(SpinWait.SpinUntil(() => Requests.Made.Contains("open: " + Resx.AppResources.SurvayLink), 5000));
+            Assert.Equal(settings, MainPage.Instance.CurrentPage);
+        }
+
+        [Fact]
         public void PurchaseAndRestoreFindNothingPaid()
         {
             var app = TestApp.Start();

@@ -43,6 +43,7 @@ namespace QRScaner.ViewModels
 
         public int Position
         {
+            get => _position;
             set => SetField(ref _position, value);
         }
 
@@ -59,6 +60,7 @@ namespace QRScaner.ViewModels
 
         public ObservableCollection<WelcomeItem> Items
         {
+            get => _items;
             set => SetField(ref _items, value);
         }
 

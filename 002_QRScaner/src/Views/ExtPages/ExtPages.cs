@@ -1,7 +1,7 @@
 /*
  * The pages that the code opens but that hold no layout of their own: the scanned result, the
- * favourites, a history entry's preview, remove ads, the feedback survey and the scan settings.
- * Each binds the view model that the code gives it.
+ * favourites, a history entry's preview, remove ads, the welcome screens, the feedback survey and
+ * the scan settings. Each binds the view model that the code gives it.
  */
 using System;
 using System.Linq;
@@ -136,6 +136,43 @@ namespace QRScaner.Views
                     new Button { Text = AppResources.ModalClose, Command = new Command(() => Navigation.PopModalAsync()) }
                 }
             };
+        }
+    }
+
+    /// <summary>
+    /// The welcome screens of the first start: one item at a time with its title, subtitle and
+    /// button, which shows the next item and closes the page after the last. Closing marks the
+    /// welcome as ended, so it is shown once.
+    /// </summary>
+    public class WelcomePage : ContentPage
+    {
+        public WelcomePage()
+        {
+            var viewModel = new WelcomeViewModel();
+            viewModel.ClosePage = () =>
+            {
+                PreferencesHelper.IsWelcomeEnd = true;
+                if (Navigation.ModalStack.Contains(this))
+                    Navigation.PopModalAsync();
+            };
+            BindingContext = viewModel;
+            this.SetBinding(OpacityProperty, nameof(viewModel.Opacity));
+            var button = new Button { CornerRadius = viewModel.ButtonRadius, HeightRequest = viewModel.ButtonHeight };
+            button.SetBinding(Button.TextProperty, nameof(WelcomeItem.ButtonName));
+            var title = new Label { FontAttributes = FontAttributes.Bold };
+            title.SetBinding(Label.TextProperty, nameof(WelcomeItem.Title));
+            var subtitle = new Label();
+            subtitle.SetBinding(Label.TextProperty, nameof(WelcomeItem.Subtitle));
+            var item = new StackLayout { Padding = 16, BindingContext = viewModel.Items[0], Children = { title, subtitle, button } };
+            button.Clicked += (s, e) =>
+            {
+                if (viewModel.Position + 1 < viewModel.Items.Count)
+                    item.BindingContext = viewModel.Items[++viewModel.Position];
+                else
+                    viewModel.ClosePage();
+            };
+            Content = item;
+            viewModel.Init();
         }
     }
 }

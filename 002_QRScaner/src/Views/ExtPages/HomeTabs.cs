@@ -1,5 +1,5 @@
 /*
- * The tabbed root page that App shows: the MainPage tabs.
+ * The root page that App shows: the MainPage Shell and its tabs.
  */
 namespace QRScaner.Views.ExtPages
 {
