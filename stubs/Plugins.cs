@@ -70,7 +70,7 @@ namespace Plugin.SimpleAudioPlayer.Abstractions { }
 
 namespace Plugin.SimpleAudioPlayer
 {
-    public interface ISimpleAudioPlayer
+    public interface ISimpleAudioPlayer : IDisposable
     {
         double Volume { get; set; }
         bool Load(Stream audioStream);
@@ -88,6 +88,7 @@ namespace Plugin.SimpleAudioPlayer
             public double Volume { get; set; }
             public bool Load(Stream audioStream) { length = audioStream?.Length ?? 0; return length > 0; }
             public void Play() { if (length > 0) PlayCount++; }
+            public void Dispose() => length = 0;
         }
     }
 }

@@ -10,6 +10,7 @@ namespace QRScaner
         public const string Preview = "Preview";
         public const string ClearHistory = "Clear history";
         public const string ClearHistoryMessage = "Delete every saved code?";
+        public const string ClearFavouritesMessage = "Delete every favourite code?";
         public const string Clear = "Clear";
         public const string Cancel = "Cancel";
         public const string Export = "Export";

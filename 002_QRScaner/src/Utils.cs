@@ -59,18 +59,20 @@ namespace QRScaner
                     if(result)
                     {
                         var resultStr = await App.Current.MainPage.DisplayActionSheet(AppResources.FeedbackActionSheet, AppResources.MessageCancel, null, AppResources.FeedbackActionSheetNotLIke, AppResources.FeedbackActionSheetLIke);
-                        // Only the dislike option leads to the e-mail share. Any other result,
-                        // including cancelling the sheet, takes the like branch.
+                        // Only the dislike option leads to the e-mail share and the like option to
+                        // the feedback page; cancelling the sheet puts the prompt off, as declining does.
                         if(resultStr == AppResources.FeedbackActionSheetNotLIke)
                         {
                             Preferences.Set("surveyForScanDislike", true);
                             await Share.RequestAsync(new ShareTextRequest(AppResources.FeedbackEmailText, AppResources.FeedbackEmail));
                         }
-                        else
+                        else if (resultStr == AppResources.FeedbackActionSheetLIke)
                         {
                             Preferences.Set("surveyForScanLike", true);
                             await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new Views.ExtPages.FeedbackPage());
                         }
+                        else
+                            Preferences.Set("surveyForScan", GlobalValues.ScanCodeCountPerSession);
                     }
                     else
                     {

@@ -1,10 +1,10 @@
 /*
- * Drives the Xamarin.Forms app through iOS lifecycle callbacks. Each activation initializes Forms,
- * loads a new shared App, runs InjectYandexMetric and starts the tracking-consent check. Returning
- * to the foreground runs InjectYandexMetric again. Termination, foregrounding and the notification
- * handler call the app-open ad routine only while AppSettings.Instance.ShowOpenCasAd is true.
- * RegisterServices registers the iOS service classes with DependencyService, so shared code can
- * resolve them through the interfaces they implement.
+ * Drives the Xamarin.Forms app through iOS lifecycle callbacks. The first activation initializes
+ * Forms and loads the shared App; each activation runs InjectYandexMetric and starts the
+ * tracking-consent check. Returning to the foreground runs InjectYandexMetric again. Termination,
+ * foregrounding and the notification handler call the app-open ad routine only while
+ * AppSettings.Instance.ShowOpenCasAd is true. RegisterServices registers the iOS service classes
+ * with DependencyService, so shared code can resolve them through the interfaces they implement.
  */
 using Foundation;
 using UIKit;
@@ -73,9 +73,12 @@ namespace QRScaner.iOS
         public override void OnActivated(UIApplication application)
         {
             // Forms.Init has to run before LoadApplication, because Forms elements need the iOS
-            // platform to be set up when App is built.
-            Forms.Init();
-            LoadApplication(new App());
+            // platform to be set up when App is built. Later activations keep the loaded App.
+            if (App.Current == null)
+            {
+                Forms.Init();
+                LoadApplication(new App());
+            }
             InjectYandexMetric();
 
             // CheckAppTracking shows the consent prompt only while the status is still

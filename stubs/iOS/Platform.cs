@@ -232,9 +232,11 @@ namespace NetworkExtension
 
     public class NEHotspotConfiguration
     {
-        public NEHotspotConfiguration(string ssid, string passphrase, bool isWep) { Ssid = ssid; Passphrase = passphrase; }
+        public NEHotspotConfiguration(string ssid) => Ssid = ssid;
+        public NEHotspotConfiguration(string ssid, string passphrase, bool isWep) { Ssid = ssid; Passphrase = passphrase; IsWep = isWep; }
         public string Ssid { get; }
         public string Passphrase { get; }
+        public bool IsWep { get; }
     }
 
     public class NEHotspotConfigurationManager
@@ -243,7 +245,7 @@ namespace NetworkExtension
 
         public void ApplyConfiguration(NEHotspotConfiguration configuration, Action<NSError> completionHandler)
         {
-            UIKit.Device.Log.Add("wifi joined: " + configuration.Ssid);
+            UIKit.Device.Log.Add($"wifi joined: {configuration.Ssid} ({(configuration.Passphrase == null ? "open" : configuration.IsWep ? "WEP" : "WPA")})");
             completionHandler?.Invoke(null);
         }
     }

@@ -78,7 +78,38 @@ namespace QRScaner.Tests
         }
 
         [Fact]
-        public void InputOutsideWhatTheCodeTakesIsNotRendered()
+        public void ChosenKindOfContentIsBuiltCopiedAndSavedToGallery()
+        {
+            TestApp.Start();
+            var code = new CodeCreatorPageViewModel { Mode = QrMode.QrCode, SelectedIndex = 2, PhoneNumber = "+123" };
+            Forms.AlertAnswer = true;
+            code.OnCreateCodeCommand.Execute(null);
+            Forms.AlertAnswer = false;
+            Forms.ActionSheetAnswer = Resx.AppResources.ActionSheetSecondBtn;
+            code.ShareCommand.Execute(null);
+            Forms.ActionSheetAnswer = null;
+            Assert.Equal("tel: +123", Xamarin.Essentials.Clipboard.GetTextAsync().Result);
+
+            // The gallery copy comes from the code picture service, here a local one.
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            var address = $"http://localhost:{((System.Net.IPEndPoint)port.LocalEndpoint).Port}/";
+            port.Stop();
+            using var service = new System.Net.HttpListener { Prefixes = { address } };
+            service.Start();
+            System.Environment.SetEnvironmentVariable("QRSCANER_IMAGE_URI", address + "qr?data=");
+            var asked = service.GetContextAsync();
+            UIKit.Device.Log.Clear();
+            code.SaveToGalleryCommand.Execute(BarcodeFormat.QR_CODE);
+            Assert.True(asked.Wait(5000));
+            Assert.Equal("tel: +123", asked.Result.Request.QueryString["data"]);
+            asked.Result.Response.OutputStream.Write(new byte[] { 1, 2, 3 });
+            asked.Result.Response.Close();
+            Assert.True(SpinWait.SpinUntil(() => UIKit.Device.Log.Any(entry => entry.StartsWith("photo saved:")), 5000));
+        }
+
+        [Fact]
+        public void TypedInputIsCutToWhatTheCodeTakesAndRendered()
         {
             TestApp.Start();
             var qr = new CreateQRPage();
@@ -89,19 +120,25 @@ namespace QRScaner.Tests
             var entry = barcode.FindByName<Entry>("ContentEntry");
             var model = (CodeCreatorPageViewModel)barcode.BindingContext;
             entry.Text = "12ab";
-            Assert.Equal("12", entry.Text);
-            entry.Text = new string('1', 17);
-            Assert.Null(model.ScannedText);
-            entry.Text = new string('1', 18);
-            Assert.Equal(new string('1', 18), model.ScannedText);
+            Assert.Equal(("12", "12"), (entry.Text, model.ScannedText));
+            entry.Text = "4006381333931";
+            Assert.Equal("4006381333931", model.ScannedText);
             Assert.Equal(BarcodeFormat.CODE_128, model.CodeFormat);
+            Assert.NotNull(Preview(barcode));
 
-            // PDF417 takes digits: a letter typed first leaves an empty field and no code.
+            var matrix = new CreateDatamatrixPage();
+            matrix.FindByName<Entry>("ContentEntry").Text = "123";
+            Assert.Equal("123", ((CodeCreatorPageViewModel)matrix.BindingContext).ScannedText);
+            Assert.NotNull(Preview(matrix));
+
+            // PDF417 takes digits: letters are cut from what is typed, and an empty field shows no code.
             var pdf = OpenFromMyCodes<CreatePDF417Page>();
             var pdfEntry = pdf.FindByName<Entry>("ContentEntry");
             pdfEntry.Text = "x";
             Assert.Equal("", pdfEntry.Text);
             pdfEntry.Text = "12";
+            pdfEntry.Text = "3a";
+            Assert.Equal(("3", "3"), (pdfEntry.Text, ((CodeCreatorPageViewModel)pdf.BindingContext).ScannedText));
             pdfEntry.Text = "";
             Assert.Null(Preview(pdf));
             pdf.Navigation.PopAsync();

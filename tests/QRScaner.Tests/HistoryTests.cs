@@ -68,12 +68,23 @@ namespace QRScaner.Tests
         {
             TestApp.Start();
             var entry = Add("Favourite code", 0);
+            var plain = Add("Plain code", 0);
             var preview = new PreviewCodePage(entry);
             ((Xamarin.Forms.StackLayout)preview.Content).Children.OfType<Xamarin.Forms.Switch>().Single().IsToggled = true;
 
-            var favourites = new FavouritesViewModel();
-            favourites.LoadHistoryCommand.Execute(null);
+            var page = new FavouritesPage();
+            page.SendAppearing();
+            var favourites = (FavouritesViewModel)page.BindingContext;
             Assert.Equal("Favourite code", Assert.Single(favourites.FavouritesItems).Content);
+
+            // Clearing asks first, then deletes the favourites alone.
+            ((IMenuItemController)page.ToolbarItems[1]).Activate();
+            Assert.Single(favourites.FavouritesItems);
+            Forms.AlertAnswer = true;
+            ((IMenuItemController)page.ToolbarItems[1]).Activate();
+            Forms.AlertAnswer = false;
+            Assert.Empty(favourites.FavouritesItems);
+            Assert.Contains(DataService.GetQrHistoryItems(), i => i.Id == plain.Id);
         }
     }
 }

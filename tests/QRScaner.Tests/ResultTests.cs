@@ -20,6 +20,8 @@ namespace QRScaner.Tests
         {
             var link = Read("https://example.org/a");
             Assert.True(link.IsLink);
+            Clipboard.SetTextAsync(null).Wait();
+            Assert.True(Services.ShareService.ShareService.Instance.SupportsClipboard);
             link.OpenInBrowserCommand.Execute(null);
             link.CopyCommand.Execute(null);
             link.ShareCommand.Execute(null);
@@ -40,6 +42,8 @@ namespace QRScaner.Tests
             Assert.Contains("open: tel:+456", Requests.Made);
             var card = Read("BIZCARD:N:Ann;X:Lee;C:Acme;E:ann@acme.test;;");
             Assert.Equal((ScanCodeViewType.Bizcard, "Ann", "Lee", "Acme", "ann@acme.test"), (card.ViewType, card.FirstName, card.LastName, card.Organization, card.UserEmail));
+            var mail = Read("MATMSG:TO:ann@acme.test;SUB:Hi;BODY:See you;;");
+            Assert.Equal((ScanCodeViewType.Email, "ann@acme.test", "Hi", "See you"), (mail.ViewType, mail.EmailTo, mail.Subject, mail.Message));
             Assert.Equal(ScanCodeViewType.Search, Read("just text").ViewType);
         }
 
@@ -55,6 +59,11 @@ namespace QRScaner.Tests
             Assert.Equal("FRANCE", product.PossibleCoutry);
             product.GoogleSearchCommand.Execute(null);
             Assert.Contains(Requests.Made, r => r.Contains("Spread"));
+            // The end of a lookup tells the page that the product is there.
+            var changed = new System.Collections.Generic.List<string>();
+            product.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+            product.IsSearchProduct = false;
+            Assert.Contains(nameof(product.IsProductExist), changed);
 
             Assert.False(Read("QR text").IsProductExist);
             Assert.Null(Read("9999999999999", BarcodeFormat.EAN_13).PossibleCoutry);

@@ -58,6 +58,15 @@ namespace QRScaner.Tests
             new Common.ScheduleHelper().ShowInterAndScheduleNotification().Wait();
             Assert.Contains("ad shown", UIKit.Device.Log);
             Assert.Contains(Plugin.LocalNotification.LocalNotificationCenter.Current.Scheduled, n => n.NotificationId == 1);
+
+            // Who subscribes to the ads hears when one completes and closes.
+            var ads = (Xamarin.CAS.Core.ICasAds)DependencyService.Get<Services.IAdService>();
+            int completed = 0, closed = 0;
+            ads.SubscribeToCompleteAd(() => completed++);
+            ads.SubscribeToCloseAd(() => closed++);
+            ads.ShowInterstisial();
+            ads.ShowReward();
+            Assert.Equal((2, 2), (completed, closed));
         }
     }
 }

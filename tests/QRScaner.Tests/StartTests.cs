@@ -39,6 +39,10 @@ namespace QRScaner.Tests
             var result = Assert.IsType<ScannedDataPage>(scaner.Navigation.NavigationStack.Last());
             Assert.Equal(ScanCodeViewType.Phone, result.ViewModel.ViewType);
             Assert.True(System.Threading.SpinWait.SpinUntil(() => DataService.GetQrHistoryItems().Any(i => i.Content == "tel:+4912345"), 5000));
+
+            // Coming back to the app keeps it as it was.
+            UIKit.UIApplication.SharedApplication.Delegate.OnActivated(UIKit.UIApplication.SharedApplication);
+            Assert.Same(result, ((Shell)Application.Current.MainPage).CurrentPage);
             scaner.Navigation.PopToRootAsync();
         }
 
@@ -56,6 +60,18 @@ namespace QRScaner.Tests
             foreach (var text in new[] { "WIFI:S:a;;", "BIZCARD:N:a;;", "sms:1:a", "just text" })
                 Assert.NotNull(new ScannedDataPage(new ZXing.Result(text, null, null, ZXing.BarcodeFormat.QR_CODE)).Content);
             Assert.All(pages.Cast<ContentPage>(), page => Assert.NotNull(page.Content));
+        }
+
+        [Fact]
+        public void IosWifiConnectorJoinsWithTheNetworksSecurity()
+        {
+            TestApp.Start();
+            var wifi = DependencyService.Get<IWifiConnector>();
+            UIKit.Device.Log.Clear();
+            wifi.ConnectToWifi("Cafe", "", Common.AuthenticationMode.nopass);
+            wifi.ConnectToWifi("Old", "12345", Common.AuthenticationMode.WEP);
+            wifi.ConnectToWifi("Home", "secret", Common.AuthenticationMode.WPA);
+            Assert.Equal(new[] { "wifi joined: Cafe (open)", "wifi joined: Old (WEP)", "wifi joined: Home (WPA)" }, UIKit.Device.Log);
         }
 
         [Fact]

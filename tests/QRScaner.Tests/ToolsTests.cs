@@ -30,6 +30,14 @@ namespace QRScaner.Tests
             Assert.True(((CodyByCountryViewModel)page.BindingContext).IsNoContentVisible);
             search.Text = "fr";
             Assert.Null(list.ItemsSource);
+
+            // The view model's own filter works from a fresh model and tells its page.
+            var model = new CodyByCountryViewModel();
+            var changed = new List<string>();
+            model.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+            model.OnFilterComand.Execute("bulgaria");
+            Assert.Equal("380", Assert.Single(model.Data).Code);
+            Assert.Contains(nameof(model.Data), changed);
         }
 
         [Fact]

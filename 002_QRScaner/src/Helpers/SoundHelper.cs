@@ -13,7 +13,8 @@ namespace QRScaner.Helpers
 
         public static void PlaySound()
         {
-            // Each call creates a new player and replaces the one stored in the field.
+            // Each call releases the previous player and replaces it with a new one.
+            player?.Dispose();
             player = CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
             Stream streamAudio = typeof(App).Assembly.GetManifestResourceStream("QRScaner.Resources.beep.wav");
             player.Load(streamAudio);

@@ -7,6 +7,6 @@ namespace QRScaner.Model
     {
         public string Code { get; set; }
         public string Country { get; set; }
-        public string Flag { get; }
+        public string Flag { get; set; }
     }
 }

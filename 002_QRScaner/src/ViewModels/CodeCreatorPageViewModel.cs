@@ -2,8 +2,8 @@
  * Builds the text to encode from user input and passes it, together with the chosen format, to the
  * GenerateCodeAction callback that the view assigns. In QrCode mode, after the user confirms, the
  * selected index picks the content type (0 free text, 1 e-mail, 2 phone, 3 Telegram, 4 TikTok).
- * The result is stored as a one-item list in _barCodeFormats, which the share, copy and gallery
- * handlers then read using _selectedIndex. Input arrives through set-only properties, and commands
+ * The result is stored as a one-item list in _barCodeFormats, whose single entry the share, copy
+ * and gallery handlers then read. Input arrives through set-only properties, and commands
  * are connected to private handlers in the constructor.
  */
 using QRScaner.Model;
@@ -113,12 +113,11 @@ namespace QRScaner.ViewModels
             switch (cnt)
             {
                 case nameof(MenuItemEnum.share):
-                    // After OnCreateCode the list holds one entry, so this lookup needs
-                    // _selectedIndex to be 0.
-                    await shareService.ShareImage(_barCodeFormats[_selectedIndex], AppResources.ActionSheetTitle, AppResources.ShareTitle, AppResources.ProvideCreateScan);
+                    // After OnCreateCode the list holds one entry, whatever the content type.
+                    await shareService.ShareImage(_barCodeFormats[0], AppResources.ActionSheetTitle, AppResources.ShareTitle, AppResources.ProvideCreateScan);
                     break;
                 case nameof(MenuItemEnum.copy):
-                    await Clipboard.SetTextAsync(_barCodeFormats[_selectedIndex]);
+                    await Clipboard.SetTextAsync(_barCodeFormats[0]);
                     break;
                 default:
                     return;
@@ -236,9 +235,9 @@ namespace QRScaner.ViewModels
 
         async void OnSaveToGallery(BarcodeFormat format)
         {
-            // The image address is formed by appending the current encoded text directly to
-            // Const.imgUriFormat.
-            await Consts.ImageService.DownloadImageByUriAndSaveGalery($"{Const.imgUriFormat}{_barCodeFormats[_selectedIndex]}");
+            // The image address is formed by appending the current encoded text, escaped as a
+            // query value, to Const.imgUriFormat.
+            await Consts.ImageService.DownloadImageByUriAndSaveGalery($"{Const.imgUriFormat}{Uri.EscapeDataString(_barCodeFormats[0])}");
         }
     }
 }

@@ -1,6 +1,6 @@
 /*
  * Filters a list of country codes by search text. The filter command rebuilds Data from _original,
- * keeping each entry whose capital or name contains the text, ignoring case.
+ * keeping each entry whose code or country contains the text, ignoring case.
  */
 using QRScaner.Model;
 using QRScaner.Services;
@@ -25,7 +25,7 @@ namespace QRScaner.ViewModels
         public ObservableCollection<CountryCodeModel> Data
         {
             get => _data;
-            set => _data = value;
+            set => SetProperty(ref _data, value);
         }
 
         readonly Command _onFilterComand;
@@ -57,14 +57,14 @@ namespace QRScaner.ViewModels
         public CodyByCountryViewModel()
         {
             _onFilterComand = new Command<string>(OnFilter);
+            SetChangeData();
         }
 
         void OnFilter(string value)
         {
 
-            // ToLower uses the current culture. Example: "mos" matches an entry whose capital is
-            // "Moscow".
-            _data = new ObservableCollection<CountryCodeModel>(_original.Where(x=> x.Code.ToLower().Contains(value.ToLower()) || x.Country.ToLower().Contains(value.ToLower())));
+            // ToLower uses the current culture. Example: "bul" matches the entry of "BULGARIA".
+            Data = new ObservableCollection<CountryCodeModel>(_original.Where(x=> x.Code.ToLower().Contains(value.ToLower()) || x.Country.ToLower().Contains(value.ToLower())));
 
         }
     }

@@ -67,12 +67,15 @@ namespace QRScaner.ViewModels
         }
 
         /// <summary>
-        /// Clears through the store and then rebuilds the list from it, so the page shows whatever
-        /// the store still holds.
+        /// Once the user confirms, deletes the favourites from the store and then rebuilds the
+        /// list from it, so the page shows whatever the store still holds.
         /// </summary>
-        private void OnClearHistory(object obj)
+        private async void OnClearHistory(object obj)
         {
-            _dbServiceHistory.ClearQrHistoryItems();
+            if (!await Application.Current.MainPage.DisplayAlert(HomeStatic.Favourites, HomeStatic.ClearFavouritesMessage, HomeStatic.Clear, HomeStatic.Cancel))
+                return;
+            foreach (var item in _dbServiceHistory.GetQrHistoryItems().Where(i => i.IsFavorite))
+                _dbServiceHistory.ClearQrHistoryItems(item);
             ExecuteLoadFavouritesItemsCommand();
         }
 

@@ -110,7 +110,7 @@ namespace QRScaner.ViewModels
         public bool IsSearchProduct
         {
             get => _isSearchProduct;
-            set { _isSearchProduct = value; OnPropertyChanged(); }
+            set { _isSearchProduct = value; OnPropertyChanged(); OnPropertyChanged(nameof(IsProductExist)); }
         }
 
         /// <summary>
@@ -367,8 +367,8 @@ namespace QRScaner.ViewModels
 
         /// <summary>
         /// Runs as async void from the constructor. The Product assignment happens after the await,
-        /// on whatever context the lookup resumes on, and it raises the IsProductExist notification
-        /// before the flag below is cleared.
+        /// on whatever context the lookup resumes on; clearing the flag below raises the
+        /// IsProductExist notification again, now with the product shown.
         /// </summary>
         async void OnSearchProduct(string code)
         {
@@ -563,8 +563,8 @@ namespace QRScaner.ViewModels
                 case "sms":
                     ParseSms(data);
                     break;
-                // Text whose key is "mativ" is handled as an e-mail.
-                case "mativ":
+                // Text whose key is "matmsg" is handled as an e-mail.
+                case "matmsg":
                     ParseEmail(data);
                     break;
             }
@@ -601,13 +601,13 @@ namespace QRScaner.ViewModels
         }
 
         /// <summary>
-        /// Expects at least three parts separated by ';'. For example, "to;Hello;Body" gives
-        /// EmailTo "to", Subject "Hello" and Message "Body". With fewer parts, the indexing below
-        /// throws.
+        /// Expects at least three parts separated by ';', whose keys up to ':' are dropped. For
+        /// example, "TO:to;SUB:Hello;BODY:Body;;" gives EmailTo "to", Subject "Hello" and Message "Body".
+        /// With fewer parts, the indexing below throws.
         /// </summary>
         void ParseEmail(string data)
         {
-            var dataItems = data.Split(';');
+            var dataItems = data.Split(';').Select(item => item.Substring(item.IndexOf(':') + 1)).ToArray();
             // The address is also stored in PhoneNumber.
             EmailTo = PhoneNumber = dataItems[0];
             Subject = dataItems[1];

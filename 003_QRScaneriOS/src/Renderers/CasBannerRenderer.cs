@@ -1,9 +1,9 @@
 /*
  * Renders the shared AdControlView as a native UIView for CAS banners, registered through
- * ExportRenderer. A change to width or height triggers WaitForLayout, and every other property
- * change is ignored. Two helpers pin a banner view with Auto Layout anchors. One uses the key
- * window's safe area, the other the parent view, and both push the banner's bottom down by the tab
- * bar height when there is one.
+ * ExportRenderer. Every property change goes to the base renderer, and a change to width or
+ * height also triggers WaitForLayout. Two helpers pin a banner view with Auto Layout anchors. One
+ * uses the key window's safe area, the other the parent view, and both lift the banner's bottom by
+ * the tab bar height when there is one.
  */
 using System.ComponentModel;
 using CoreGraphics;
@@ -22,6 +22,7 @@ public partial class CasBannerRenderer : ViewRenderer<AdControlView, UIKit.UIVie
 {
     protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
     {
+        base.OnElementPropertyChanged(sender, e);
         if (e.PropertyName != nameof(Xamarin.Forms.VisualElement.Width) && e.PropertyName != nameof(Xamarin.Forms.VisualElement.Height))
             return;
 
@@ -35,12 +36,10 @@ public partial class CasBannerRenderer : ViewRenderer<AdControlView, UIKit.UIVie
         // The height is 0 when the root controller has no TabBarController.
         var tabBarHeight = keyWindow.RootViewController?.TabBarController?.TabBar.Bounds.Height ?? 0;
 
-        bannerView.TopAnchor.ConstraintEqualTo(safeAreaGuide.TopAnchor, 0).Active = true;
         bannerView.TrailingAnchor.ConstraintEqualTo(safeAreaGuide.TrailingAnchor, 0).Active = true;
-        // A positive constant moves the banner's bottom below the safe-area bottom. With a 49 pt
-        // tab bar, the bottom sits 49 pt lower, so the banner spans from the safe-area top to 49
-        // pt past its bottom.
-        bannerView.BottomAnchor.ConstraintEqualTo(safeAreaGuide.BottomAnchor, tabBarHeight).Active = true;
+        // A negative constant lifts the banner's bottom above the safe-area bottom: with a 49 pt
+        // tab bar it sits 49 pt higher, just above the bar, at its own height.
+        bannerView.BottomAnchor.ConstraintEqualTo(safeAreaGuide.BottomAnchor, -tabBarHeight).Active = true;
     }
 
     public void PositionBannerAtBottomOfView(UIKit.UIView parent, UIKit.UIView bannerView)
@@ -48,12 +47,10 @@ public partial class CasBannerRenderer : ViewRenderer<AdControlView, UIKit.UIVie
         var keyWindow = UIKit.UIApplication.SharedApplication.KeyWindow;
         var tabBarHeight = keyWindow.RootViewController?.TabBarController?.TabBar.Bounds.Height ?? 0;
 
-        // Centring the banner on the parent's bottom while pinning its bottom at parent bottom
-        // plus tabBarHeight fixes its height at twice that value. For example, 49 gives 98 pt, and
-        // 0 gives zero height.
-        bannerView.CenterYAnchor.ConstraintEqualTo(parent.BottomAnchor).Active = true;
+        // The banner keeps its own height, its bottom tabBarHeight above the parent's bottom, so it
+        // sits above a tab bar and inside the parent.
         bannerView.CenterXAnchor.ConstraintEqualTo(parent.CenterXAnchor).Active = true;
-        bannerView.BottomAnchor.ConstraintEqualTo(parent.BottomAnchor, tabBarHeight).Active = true;
+        bannerView.BottomAnchor.ConstraintEqualTo(parent.BottomAnchor, -tabBarHeight).Active = true;
         // Leading and trailing anchors stretch the banner to the parent's full width.
         bannerView.LeadingAnchor.ConstraintEqualTo(parent.LeadingAnchor, 0).Active = true;
         bannerView.TrailingAnchor.ConstraintEqualTo(parent.TrailingAnchor, 0).Active = true;

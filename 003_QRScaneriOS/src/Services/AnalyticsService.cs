@@ -38,6 +38,6 @@ public class AnalyticsService : IAnalytics
 
     public void ReportError(Exception ex)
     {
-        YandexAppMetrica.Implementation.ReportError("test", ex);
+        YandexAppMetrica.Implementation.ReportError(ex.Message, ex);
     }
 }

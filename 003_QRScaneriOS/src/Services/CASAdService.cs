@@ -3,8 +3,8 @@
  * id from AppSettings, and its completion creates the mediation manager with the interstitial id
  * and a medium banner size. The show methods present interstitial or rewarded ads through that
  * manager, and interstitials only once they are loaded. AppOpenAdsCallback turns the CAS complete
- * and close callbacks into C# events. AppReturnDelegate supplies the topmost view controller to
- * present a return ad over.
+ * and close callbacks into C# events, which the instance's subscribers hear from its shows.
+ * AppReturnDelegate supplies the topmost view controller to present a return ad over.
  */
 using System;
 using System.Linq;
@@ -29,6 +29,9 @@ public partial class CASAdService : ICasAds
     /// </summary>
     private static CASMediationManager _manager;
     private static CASAppOpen _appOpenAd;
+
+    /// <summary>Holds the handlers subscribed to this instance; its shows present with it.</summary>
+    private readonly AppOpenAdsCallback _interstitialCallback = new AppOpenAdsCallback();
 
     public static void Init()
     {
@@ -102,26 +105,24 @@ public partial class CASAdService : ICasAds
     {
         if (_manager?.MediationManager.Interstitial?.IsLoaded == true)
         {
-            _manager?.MediationManager.Interstitial.Present();
+            _manager?.MediationManager.Interstitial.Present(_interstitialCallback);
             
         }
     }
 
     public void ShowReward()
     {
-        _manager?.MediationManager.Reward.Present();
+        _manager?.MediationManager.Reward.Present(_interstitialCallback);
     }
 
     public void SubscribeToCompleteAd(ICasAds.CompleteAdEventHandler handler)
     {
-        var interstitialCallback = new AppOpenAdsCallback();
-        interstitialCallback.OnCompleteAd += new AppOpenAdsCallback.CompleteEventHandler(handler);
+        _interstitialCallback.OnCompleteAd += new AppOpenAdsCallback.CompleteEventHandler(handler);
     }
 
     public void SubscribeToCloseAd(ICasAds.CloseAdEventHandler handler)
     {
-        var interstitialCallback = new AppOpenAdsCallback();
-        interstitialCallback.OnClosedAd += new AppOpenAdsCallback.CloseAdEventHandler(handler);
+        _interstitialCallback.OnClosedAd += new AppOpenAdsCallback.CloseAdEventHandler(handler);
     }
 
     public static void EnabledReturnApp()

@@ -16,7 +16,7 @@ public class WifiConnector : IWifiConnector
     {
         if (RuntimeCheck.CanUpdateIos3())
         {
-            var wifi = new NEHotspotConfiguration(ssid, password, true);
+            var wifi = mode == AuthenticationMode.nopass ? new NEHotspotConfiguration(ssid) : new NEHotspotConfiguration(ssid, password, mode == AuthenticationMode.WEP);
             NEHotspotConfigurationManager.SharedManager.ApplyConfiguration(wifi, (error) =>
             {
                 if (error == null)

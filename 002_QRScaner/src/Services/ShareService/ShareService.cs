@@ -31,7 +31,7 @@ namespace QRScaner.Services.ShareService
             return true;
         }
 
-        public bool SupportsClipboard => Clipboard.HasText;
+        public bool SupportsClipboard => true;
 
         public static IShareService Instance => Consts.ShareService;
 

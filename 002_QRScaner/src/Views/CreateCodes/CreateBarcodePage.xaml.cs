@@ -1,6 +1,6 @@
 /*
- * Builds a one-dimensional barcode preview from digits typed into an entry. OnTextChanged either
- * rewrites the text to its digits or, once the length suits RenderCodeType, calls RenderCode.
+ * Builds a one-dimensional barcode preview from digits typed into an entry. OnTextChanged rewrites
+ * the text to its digits where the length or a letter asks for it, and renders it with RenderCode.
  * RenderCode then gets a bitmap from BarCodeViewModel, shows it and recaptures the visual effect.
  * The view model's two screenshot events recapture the image on black or white, and Enter runs the
  * shared generate command.
@@ -39,14 +39,17 @@ namespace QRScaner.Views.CreateCodes {
                 ContentEntry.TextChanged -= OnTextChanged;
                 ContentEntry.Text = validText;
                 ContentEntry.TextChanged += OnTextChanged;
+                RenderCode (validText);
             } else if (currentText.Length <= 12 && RenderCodeType != "CODE_128") {
                 ContentEntry.TextChanged -= OnTextChanged;
                 ContentEntry.Text = validText;
                 ContentEntry.TextChanged += OnTextChanged;
+                RenderCode (validText);
             } else if (currentText.Length <= 17 && RenderCodeType != "ITF") {
                 ContentEntry.TextChanged -= OnTextChanged;
                 ContentEntry.Text = validText;
                 ContentEntry.TextChanged += OnTextChanged;
+                RenderCode (validText);
             } else
                 RenderCode (ContentEntry.Text);
         }

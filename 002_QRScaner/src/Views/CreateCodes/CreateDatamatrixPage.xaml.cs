@@ -1,8 +1,8 @@
 /*
  * Builds a Data Matrix preview from digits typed into an entry. OnTextChanged rewrites the text to
- * its digits until it is long enough, then RenderCode asks BarCodeViewModel for a bitmap, shows
- * it, sets the scanned text and contrast color, and recaptures the visual effect. The view model's
- * screenshot events recapture the image on black or white backgrounds.
+ * its digits while it is short or holds a letter, and renders it; RenderCode asks BarCodeViewModel
+ * for a bitmap, shows it, sets the scanned text and contrast color, and recaptures the visual
+ * effect. The view model's screenshot events recapture the image on black or white backgrounds.
  */
 using System.Linq;
 using QRScaner.Effects;
@@ -36,14 +36,17 @@ namespace QRScaner.Views.CreateCodes {
                 ContentEntry.TextChanged -= OnTextChanged;
                 ContentEntry.Text = validText;
                 ContentEntry.TextChanged += OnTextChanged;
+                RenderCode (validText);
             } else if (currentText.Length <= 12) {
                 ContentEntry.TextChanged -= OnTextChanged;
                 ContentEntry.Text = validText;
                 ContentEntry.TextChanged += OnTextChanged;
+                RenderCode (validText);
             } else if (currentText.Length <= 17) {
                 ContentEntry.TextChanged -= OnTextChanged;
                 ContentEntry.Text = validText;
                 ContentEntry.TextChanged += OnTextChanged;
+                RenderCode (validText);
             } else
                 RenderCode (ContentEntry.Text);
         }

@@ -1,6 +1,6 @@
 /*
  * Builds a PDF417 preview from an entry's text. OnTextChanged strips the text down to digits when
- * a letter appears and otherwise renders at once; RenderCode gets a bitmap from BarCodeViewModel,
+ * a letter appears and renders what is left; RenderCode gets a bitmap from BarCodeViewModel,
  * shows it, updates scanned text and contrast color, and recaptures the visual effect. Screenshot
  * events recapture on black or white.
  */
@@ -30,11 +30,12 @@ namespace QRScaner.Views.CreateCodes {
             string validText = new string (currentText.ToCharArray ().Where (c => char.IsDigit (c)).ToArray ());
 
             // Input with a letter is cut to its digits, e.g. "12ab3" becomes "123"; the handler
-            // stays detached meanwhile, so that rewrite renders nothing.
+            // stays detached meanwhile, so the digits are rendered once.
             if (currentText.Any (c => char.IsLetter (c) == true)) {
                 ContentEntry.TextChanged -= OnTextChanged;
                 ContentEntry.Text = validText;
                 ContentEntry.TextChanged += OnTextChanged;
+                RenderCode (validText);
             } else
                 RenderCode (ContentEntry.Text);
         }

@@ -86,6 +86,7 @@ namespace QRScaner.Views
             BindingContext = viewModel;
             this.SetBinding(TitleProperty, nameof(viewModel.PageTitle));
             ToolbarItems.Add(new ToolbarItem { Text = AppResources.ExportToCSV, Command = viewModel.ExportCommand });
+            ToolbarItems.Add(new ToolbarItem { Text = AppResources.ClearHistory, Command = viewModel.ClearCommand });
             Content = PageParts.HistoryList(nameof(viewModel.FavouritesItems),
                 model => Navigation.PushAsync(new PreviewCodePage(model)));
             Appearing += (s, e) => viewModel.LoadHistoryCommand.Execute(null);

@@ -43,7 +43,7 @@ namespace Xamarin.CAS.iOS
 		UIViewController RootViewController { set; }
 
 		// @property (nonatomic, weak) id<CASBannerDelegate> _Nullable delegate __attribute__((iboutlet));
-		[NullAllowed, Export ("setAdDelegate:", ArgumentSemantic.Weak)]
+		[NullAllowed, Export ("setDelegate:", ArgumentSemantic.Weak)]
 		NSObject WeakAdDelegate { set; }
 
         // @property (nonatomic, weak) id<CASBannerDelegate> _Nullable delegate __attribute__((iboutlet));
