@@ -1,8 +1,9 @@
 /*
- * Stand-in for what the binding definitions of the ads and purchase SDKs (004, 005) compile
- * against: the binding attributes of ObjCRuntime and Foundation, the block types that the
- * generated trampolines use, and the platform types and framework namespaces the definitions
- * name. The definitions are only compiled here; no native library is behind them.
+ * Stand-in for what the binding definitions of the ads and purchase SDKs (Xamarin.CAS.iOS,
+ * AdaptyBinding) compile against: the binding attributes of ObjCRuntime and Foundation, the
+ * block types that the generated trampolines use, and the platform types and framework
+ * namespaces the definitions name. The definitions are only compiled here; no native library is
+ * behind them.
  */
 using System;
 
