@@ -4,7 +4,7 @@
  */
 using Foundation;
 using QRScaner.Common.Constant;
-using QRScaner.EffectsProject;
+using QRScaner.Effects;
 using QRScaner.iOS.Effects;
 using QRScaner.iOS.Services;
 using QRScaner.Services;

@@ -5,7 +5,7 @@
  */
 using System.Linq;
 using Foundation;
-using QRScaner.EffectsProject;
+using QRScaner.Effects;
 using QRScaner.iOS.Effects;
 using UIKit;
 using Xamarin.Forms;
@@ -22,7 +22,7 @@ public class TintImageEffect : PlatformEffect
     {
         // This returns with no change when the element has no shared TintImageEffect, so effect is
         // not null below.
-        if (Element.Effects.FirstOrDefault(e => e is QRScaner.EffectsProject.TintImageEffect) is not QRScaner.EffectsProject.TintImageEffect effect)
+        if (Element.Effects.FirstOrDefault(e => e is QRScaner.Effects.TintImageEffect) is not QRScaner.Effects.TintImageEffect effect)
             return;
 
         // Only ImageButton and Image are handled, and any other element type is left as it is.

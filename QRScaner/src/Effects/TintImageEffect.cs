@@ -3,9 +3,7 @@
  */
 using Xamarin.Forms;
 
-namespace QRScaner.Effects { }
-
-namespace QRScaner.EffectsProject {
+namespace QRScaner.Effects {
     /// <summary>Group name under which the platforms export their effects.</summary>
     public static class CompanyEffects { }
 
