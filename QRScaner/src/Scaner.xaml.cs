@@ -58,10 +58,8 @@ namespace QRScaner
         /// </summary>
         private void CreateScannerView()
         {
-            // The XAML element ScanFrame is used through the Service_ZXing type to build the ZXing
-            // view.
-            Service_ZXing xing = ScanFrame;
-            xing.OnCreateZXing();
+            // The XAML element ScanFrame, a Service_ZXing, builds the ZXing view.
+            ScanFrame.OnCreateZXing();
         }
 
         private void OnTorchClick(object sender, EventArgs e) => TorchClick();

@@ -18,11 +18,11 @@ public class AdTrackingService : ITrackingService
 {
     public void CheckAppTracking()
     {
-        var vesrion_app = UIDevice.CurrentDevice.SystemVersion;
+        var systemVersion = UIDevice.CurrentDevice.SystemVersion;
         // Only the first two characters of the version are parsed. For example, "14.5" gives 14,
         // and "9.3" gives "9.", which fails TryParse, so no request is made. A version string
         // shorter than two characters throws.
-        if (int.TryParse(vesrion_app[..2], out var numeric))
+        if (int.TryParse(systemVersion[..2], out var numeric))
         {
             if (numeric >= 14 && ATTrackingManager.TrackingAuthorizationStatus == ATTrackingManagerAuthorizationStatus.NotDetermined)
             {

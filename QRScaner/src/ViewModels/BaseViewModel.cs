@@ -67,13 +67,13 @@ namespace QRScaner.ViewModels
                 MessagingCenter.Subscribe<App>(this, "SubscriptionPurchased", OnUpdatePurchase);
             }catch(Exception ex)
             {
-                var chart = new Dictionary<string, string>
+                var parameters = new Dictionary<string, string>
                 {
                     { "error", ex.Message },
                     { "message", ex.StackTrace },
                 };
 
-                Consts.AnalyticsService?.TrackEvent("BaseViewModel", chart);
+                Consts.AnalyticsService?.TrackEvent("BaseViewModel", parameters);
             }
         }
 

@@ -108,9 +108,9 @@ namespace QRScaner.ViewModels
             // The action sheet returns the tapped button text. The switch compares it with the
             // enum member names "share" and "copy", so a branch runs only when the resource text
             // equals that name. Cancel or null falls to default.
-            var cnt = await Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(AppResources.ActionSheetTitle, AppResources.ActionSheetBtnCancel, null, AppResources.ActionSheetFirstBtn, AppResources.ActionSheetSecondBtn);
+            var choice = await Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(AppResources.ActionSheetTitle, AppResources.ActionSheetBtnCancel, null, AppResources.ActionSheetFirstBtn, AppResources.ActionSheetSecondBtn);
 
-            switch (cnt)
+            switch (choice)
             {
                 case nameof(MenuItemEnum.share):
                     // After OnCreateCode the list holds one entry, whatever the content type.

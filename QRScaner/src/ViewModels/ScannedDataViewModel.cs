@@ -589,11 +589,11 @@ namespace QRScaner.ViewModels
         {
             PhoneNumber = data;
 
-            var sd = data.Split(':');
-            if (sd.Length > 1)
+            var parts = data.Split(':');
+            if (parts.Length > 1)
             {
-                PhoneNumber = sd[0];
-                Message = sd[1];
+                PhoneNumber = parts[0];
+                Message = parts[1];
             }
 
             ViewType = ScanCodeViewType.Sms;
