@@ -1,6 +1,7 @@
 /*
- * Holds an IMediaService created in the constructor as a new MediaService, along with a
- * folder-name constant.
+ * Renders code text as SVG or PNG (to the album through the MediaService it creates, to a
+ * temporary file or to the favourites folder), downloads a code picture to the album, and turns
+ * image bytes or a file into a ZXing binary bitmap.
  */
 using System;
 using System.IO;
